@@ -12,7 +12,7 @@ public sealed partial class PbMethodSerializer : ProtoBuf.Meta.TypeModel {
         if (propVal != 0L) {
             // The header is one varint holding (field << 3) | wire type. For field 1 Varint that
             // is 0x08. Fields 16 and up need a two-byte header, for example field 21 String = 170.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             // Varint size grows with magnitude. A gem of 300 takes 2 bytes after the header. Any
             // negative Int64 takes 10 bytes.
             ProtoBuf.ProtoWriter.WriteInt64(propVal, writer);
@@ -29,54 +29,54 @@ public sealed partial class PbMethodSerializer : ProtoBuf.Meta.TypeModel {
         }
         long propVal_3 = obj.gem;
         if (propVal_3 != 0L) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(propVal_3, writer);
         }
         long propVal_4 = obj.gold;
         if (propVal_4 != 0L) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(propVal_4, writer);
         }
         // A null list writes nothing, and so does an empty one. The reader cannot tell the two
         // apart.
         System.Collections.Generic.List<int> list = obj.avatar; if(list != null) { foreach (int item in list) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
             // Each element gets its own header (unpacked). A negative Int32 is sign-extended and
             // costs 10 bytes.
             ProtoBuf.ProtoWriter.WriteInt32(item, writer);
         } }
         long propVal_5 = obj.online;
         if (propVal_5 != 0L) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(propVal_5, writer);
         }
         long propVal_6 = obj.exp;
         if (propVal_6 != 0L) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(propVal_6, writer);
         }
         int propVal_7 = obj.lvl;
         if (propVal_7 != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(propVal_7, writer);
         }
         int propVal_8 = obj.unreadMail;
         if (propVal_8 != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(propVal_8, writer);
         }
         long propVal_9 = obj.trophy;
         if (propVal_9 != 0L) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(propVal_9, writer);
         }
         long propVal_10 = obj.rank;
         if (propVal_10 != 0L) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(propVal_10, writer);
         }
         System.Collections.Generic.List<int> list_1 = obj.settings; if(list_1 != null) { foreach (int item_1 in list_1) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(item_1, writer);
         } }
         string propVal_11 = obj.facebookId;
@@ -86,28 +86,28 @@ public sealed partial class PbMethodSerializer : ProtoBuf.Meta.TypeModel {
         }
         int propVal_12 = obj.atomic;
         if (propVal_12 != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(propVal_12, writer);
         }
         System.Collections.Generic.List<int> list_2 = obj.energy; if(list_2 != null) { foreach (int item_2 in list_2) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(item_2, writer);
         } }
         long propVal_13 = obj.medal;
         if (propVal_13 != 0L) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(propVal_13, writer);
         }
         System.Collections.Generic.List<long> list_3 = obj.infor; if(list_3 != null) { foreach (long item_3 in list_3) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(item_3, writer);
         } }
         System.Collections.Generic.List<int> list_4 = obj.winRate; if(list_4 != null) { foreach (int item_4 in list_4) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(item_4, writer);
         } }
         System.Collections.Generic.List<int> list_5 = obj.clan; if(list_5 != null) { foreach (int item_5 in list_5) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(item_5, writer);
         } }
         string propVal_14 = obj.clanName;
@@ -195,7 +195,7 @@ public sealed partial class PbMethodSerializer : ProtoBuf.Meta.TypeModel {
                         // In the packed block, HasSubValue stays true until the declared length is
                         // used up. A zero-length block adds nothing.
                         ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader)) {
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) {
                             list.Add(reader.ReadInt32());
                         }
                         ProtoBuf.ProtoReader.EndSubItem(subItemToken, reader);
@@ -259,7 +259,7 @@ public sealed partial class PbMethodSerializer : ProtoBuf.Meta.TypeModel {
                     }
                     else {
                         ProtoBuf.SubItemToken subItemToken_1 = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader)) {
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) {
                             list_1.Add(reader.ReadInt32());
                         }
                         ProtoBuf.ProtoReader.EndSubItem(subItemToken_1, reader);
@@ -295,7 +295,7 @@ public sealed partial class PbMethodSerializer : ProtoBuf.Meta.TypeModel {
                     }
                     else {
                         ProtoBuf.SubItemToken subItemToken_2 = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader)) {
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) {
                             list_2.Add(reader.ReadInt32());
                         }
                         ProtoBuf.ProtoReader.EndSubItem(subItemToken_2, reader);
@@ -324,7 +324,7 @@ public sealed partial class PbMethodSerializer : ProtoBuf.Meta.TypeModel {
                     }
                     else {
                         ProtoBuf.SubItemToken subItemToken_3 = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader)) {
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) {
                             list_3.Add(reader.ReadInt64());
                         }
                         ProtoBuf.ProtoReader.EndSubItem(subItemToken_3, reader);
@@ -346,7 +346,7 @@ public sealed partial class PbMethodSerializer : ProtoBuf.Meta.TypeModel {
                     }
                     else {
                         ProtoBuf.SubItemToken subItemToken_4 = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader)) {
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) {
                             list_4.Add(reader.ReadInt32());
                         }
                         ProtoBuf.ProtoReader.EndSubItem(subItemToken_4, reader);
@@ -368,7 +368,7 @@ public sealed partial class PbMethodSerializer : ProtoBuf.Meta.TypeModel {
                     }
                     else {
                         ProtoBuf.SubItemToken subItemToken_5 = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader)) {
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) {
                             list_5.Add(reader.ReadInt32());
                         }
                         ProtoBuf.ProtoReader.EndSubItem(subItemToken_5, reader);
@@ -515,7 +515,7 @@ public sealed partial class PbMethodSerializer : ProtoBuf.Meta.TypeModel {
         // This field is always written, even when it is 0, unlike the scalars in the other
         // messages. A reader therefore always sees it.
         int propVal = obj.serviceNumber;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(propVal, writer);
         // Only null is skipped here, so an empty code is still sent as a zero-length string. The
         // tag below also skips "".
@@ -575,12 +575,12 @@ public sealed partial class PbMethodSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.proto.Square), obj.GetType());
         int propVal = obj.type;
         if (propVal != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(propVal, writer);
         }
         int propVal_1 = obj.item;
         if (propVal_1 != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(propVal_1, writer);
         }
         // The nested position is written only when set. An absent field 3 leaves mPos as the

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 
 public sealed partial class PbMethodSerializer : global::ProtoBuf.Meta.TypeModel {
+    private static readonly Dictionary<Type, int> knownTypes;
     static PbMethodSerializer()
     {
         // Maps each message type to the key used by the Serialize and Deserialize switches. The
@@ -162,7 +163,7 @@ public sealed partial class PbMethodSerializer : global::ProtoBuf.Meta.TypeModel
     /// Returns the key for a registered type, or -1 for any other type. An exact Type match is
     /// required: a subclass of a registered type is not found and gets -1.
     /// </summary>
-    protected int GetKeyImpl(Type type)
+    protected override int GetKeyImpl(Type type)
     {
         int value;
         // TryGetValue avoids throwing for unregistered types, so the -1 path is the normal signal
@@ -176,7 +177,7 @@ public sealed partial class PbMethodSerializer : global::ProtoBuf.Meta.TypeModel
     /// runtime type of value. A mismatched key makes the cast throw InvalidCastException. For
     /// example, key 62 with a ProtoUser would throw.
     /// </summary>
-    protected internal void Serialize(int key, object value, global::ProtoBuf.ProtoWriter writer) {
+    protected override void Serialize(int key, object value, global::ProtoBuf.ProtoWriter writer) {
         switch(key) {
             // Each case casts to the type registered under the same number in the static
             // constructor. Key 0 is Action, key 62 is Version.
@@ -318,7 +319,7 @@ public sealed partial class PbMethodSerializer : global::ProtoBuf.Meta.TypeModel
     /// build a new object, or an existing instance of that same type to merge into. An instance of
     /// another type makes the cast throw.
     /// </summary>
-    protected internal object Deserialize(int key, object value, global::ProtoBuf.ProtoReader source) {
+    protected override object Deserialize(int key, object value, global::ProtoBuf.ProtoReader source) {
         switch(key) {
             // Each Read returns the instance it filled, which may be a new object when value was
             // null. Callers should use the return value rather than value.

@@ -227,7 +227,7 @@ public sealed partial class PbMethodSerializer : TypeModel {
         int tmp1565 = instance.seedCode;
         if (tmp1565 != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp1565, dest);
         }
         var tmp1599 = instance.user;
@@ -416,7 +416,7 @@ public sealed partial class PbMethodSerializer : TypeModel {
         int tmp1697 = instance.id;
         if (tmp1697 != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp1697, dest);
         }
         string tmp1698 = instance.title;
@@ -444,7 +444,7 @@ public sealed partial class PbMethodSerializer : TypeModel {
             {
                     // Int32 goes out as a plain varint, so a negative value takes ten bytes. For
                     // example, 1 costs one byte after the header and -1 costs ten.
-                    ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(item, dest);
                 } }
         }
@@ -453,13 +453,13 @@ public sealed partial class PbMethodSerializer : TypeModel {
         bool tmp1731 = instance.msgType;
         if (tmp1731 != default(bool))
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(tmp1731, dest);
         }
         int tmp1735 = instance.receive;
         if (tmp1735 != default(int))
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp1735, dest);
         }
         // Time is written as an Int64 varint only when non-zero. Values up to 127 fit in one byte
@@ -467,7 +467,7 @@ public sealed partial class PbMethodSerializer : TypeModel {
         long tmp1739 = instance.time;
         if (tmp1739 != default(long))
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteInt64(tmp1739, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -530,7 +530,7 @@ public sealed partial class PbMethodSerializer : TypeModel {
                                 // A packed block is read until its length is used up. A
                                 // zero-length block adds no values.
                                 SubItemToken token_129 = ProtoReader.StartSubItem(source);
-                                while (ProtoReader.HasSubValue(WireType.Varint, source)) list.Add(source.ReadInt32());
+                                while (ProtoReader.HasSubValue(WireType.Variant, source)) list.Add(source.ReadInt32());
                                 ProtoReader.EndSubItem(token_129, source);
                             } break; case 5: if (instance == null) {
                                 ProtoReader.NoteObject(
@@ -582,7 +582,7 @@ public sealed partial class PbMethodSerializer : TypeModel {
         long tmp1776 = instance.id;
         if (tmp1776 != default(long))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt64(tmp1776, dest);
         }
         float tmp1777 = instance.posX;
@@ -658,7 +658,7 @@ public sealed partial class PbMethodSerializer : TypeModel {
         long tmp1838 = instance.id;
         if (tmp1838 != default(long))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt64(tmp1838, dest);
         }
         List<int> tmp1839 = instance.status;
@@ -670,7 +670,7 @@ public sealed partial class PbMethodSerializer : TypeModel {
             {
                     // Each status value gets its own header. A negative entry takes ten bytes as a
                     // varint.
-                    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(item, dest);
                 } }
         }
@@ -719,7 +719,7 @@ public sealed partial class PbMethodSerializer : TypeModel {
                                 do list.Add(source.ReadInt32()); while (source.TryReadFieldHeader(num_130));
                             } else {
                                 SubItemToken token_129 = ProtoReader.StartSubItem(source);
-                                while (ProtoReader.HasSubValue(WireType.Varint, source)) list.Add(source.ReadInt32());
+                                while (ProtoReader.HasSubValue(WireType.Variant, source)) list.Add(source.ReadInt32());
                                 ProtoReader.EndSubItem(token_129, source);
                             } break; case 3: if (instance == null) {
                                 ProtoReader.NoteObject(

@@ -6,6 +6,511 @@ using global::ProtoBuf.Meta;
 
 public sealed partial class PbMethodSerializer : TypeModel {
 	/// <summary>
+	/// Writes Action. It has no fields of its own, so only what Read kept as extension data is written.
+	/// </summary>
+	private static void Write(global::com.proto.Action obj, global::ProtoBuf.ProtoWriter writer) {
+		if (((object)obj).GetType() != typeof(global::com.proto.Action)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.proto.Action), ((object)obj).GetType());
+		}
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+	}
+
+	/// <summary>
+	/// Reads Action. Every field is kept as extension data, so its data goes through unchanged.
+	/// </summary>
+	private static global::com.proto.Action Read(global::com.proto.Action obj, global::ProtoBuf.ProtoReader reader) {
+		while (reader.ReadFieldHeader() > 0) {
+			if (obj == null) {
+				global::com.proto.Action created = new global::com.proto.Action();
+				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+				obj = created;
+			}
+			reader.AppendExtensionData(obj);
+		}
+		if (obj == null) {
+			global::com.proto.Action created = new global::com.proto.Action();
+			global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+			obj = created;
+		}
+		return obj;
+	}
+
+	/// <summary>
+	/// Writes Avatar. It has no fields of its own, so only what Read kept as extension data is written.
+	/// </summary>
+	private static void Write(global::com.proto.Avatar obj, global::ProtoBuf.ProtoWriter writer) {
+		if (((object)obj).GetType() != typeof(global::com.proto.Avatar)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.proto.Avatar), ((object)obj).GetType());
+		}
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+	}
+
+	/// <summary>
+	/// Reads Avatar. Every field is kept as extension data, so its data goes through unchanged.
+	/// </summary>
+	private static global::com.proto.Avatar Read(global::com.proto.Avatar obj, global::ProtoBuf.ProtoReader reader) {
+		while (reader.ReadFieldHeader() > 0) {
+			if (obj == null) {
+				global::com.proto.Avatar created = new global::com.proto.Avatar();
+				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+				obj = created;
+			}
+			reader.AppendExtensionData(obj);
+		}
+		if (obj == null) {
+			global::com.proto.Avatar created = new global::com.proto.Avatar();
+			global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+			obj = created;
+		}
+		return obj;
+	}
+
+	/// <summary>
+	/// Writes Boom. It has no fields of its own, so only what Read kept as extension data is written.
+	/// </summary>
+	private static void Write(global::com.proto.Boom obj, global::ProtoBuf.ProtoWriter writer) {
+		if (((object)obj).GetType() != typeof(global::com.proto.Boom)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.proto.Boom), ((object)obj).GetType());
+		}
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+	}
+
+	/// <summary>
+	/// Reads Boom. Every field is kept as extension data, so its data goes through unchanged.
+	/// </summary>
+	private static global::com.proto.Boom Read(global::com.proto.Boom obj, global::ProtoBuf.ProtoReader reader) {
+		while (reader.ReadFieldHeader() > 0) {
+			if (obj == null) {
+				global::com.proto.Boom created = new global::com.proto.Boom();
+				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+				obj = created;
+			}
+			reader.AppendExtensionData(obj);
+		}
+		if (obj == null) {
+			global::com.proto.Boom created = new global::com.proto.Boom();
+			global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+			obj = created;
+		}
+		return obj;
+	}
+
+	/// <summary>
+	/// Writes CommonVector. It has no fields of its own, so only what Read kept as extension data is written.
+	/// </summary>
+	private static void Write(global::com.proto.CommonVector obj, global::ProtoBuf.ProtoWriter writer) {
+		if (((object)obj).GetType() != typeof(global::com.proto.CommonVector)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.proto.CommonVector), ((object)obj).GetType());
+		}
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+	}
+
+	/// <summary>
+	/// Reads CommonVector. Every field is kept as extension data, so its data goes through unchanged.
+	/// </summary>
+	private static global::com.proto.CommonVector Read(global::com.proto.CommonVector obj, global::ProtoBuf.ProtoReader reader) {
+		while (reader.ReadFieldHeader() > 0) {
+			if (obj == null) {
+				global::com.proto.CommonVector created = new global::com.proto.CommonVector();
+				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+				obj = created;
+			}
+			reader.AppendExtensionData(obj);
+		}
+		if (obj == null) {
+			global::com.proto.CommonVector created = new global::com.proto.CommonVector();
+			global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+			obj = created;
+		}
+		return obj;
+	}
+
+	/// <summary>
+	/// Writes InitInfoResponse. It has no fields of its own, so only what Read kept as extension data is written.
+	/// </summary>
+	private static void Write(global::com.proto.InitInfoResponse obj, global::ProtoBuf.ProtoWriter writer) {
+		if (((object)obj).GetType() != typeof(global::com.proto.InitInfoResponse)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.proto.InitInfoResponse), ((object)obj).GetType());
+		}
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+	}
+
+	/// <summary>
+	/// Reads InitInfoResponse. Every field is kept as extension data, so its data goes through unchanged.
+	/// </summary>
+	private static global::com.proto.InitInfoResponse Read(global::com.proto.InitInfoResponse obj, global::ProtoBuf.ProtoReader reader) {
+		while (reader.ReadFieldHeader() > 0) {
+			if (obj == null) {
+				global::com.proto.InitInfoResponse created = new global::com.proto.InitInfoResponse();
+				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+				obj = created;
+			}
+			reader.AppendExtensionData(obj);
+		}
+		if (obj == null) {
+			global::com.proto.InitInfoResponse created = new global::com.proto.InitInfoResponse();
+			global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+			obj = created;
+		}
+		return obj;
+	}
+
+	/// <summary>
+	/// Writes Item. It has no fields of its own, so only what Read kept as extension data is written.
+	/// </summary>
+	private static void Write(global::com.proto.Item obj, global::ProtoBuf.ProtoWriter writer) {
+		if (((object)obj).GetType() != typeof(global::com.proto.Item)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.proto.Item), ((object)obj).GetType());
+		}
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+	}
+
+	/// <summary>
+	/// Reads Item. Every field is kept as extension data, so its data goes through unchanged.
+	/// </summary>
+	private static global::com.proto.Item Read(global::com.proto.Item obj, global::ProtoBuf.ProtoReader reader) {
+		while (reader.ReadFieldHeader() > 0) {
+			if (obj == null) {
+				global::com.proto.Item created = new global::com.proto.Item();
+				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+				obj = created;
+			}
+			reader.AppendExtensionData(obj);
+		}
+		if (obj == null) {
+			global::com.proto.Item created = new global::com.proto.Item();
+			global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+			obj = created;
+		}
+		return obj;
+	}
+
+	/// <summary>
+	/// Writes ListAction. It has no fields of its own, so only what Read kept as extension data is written.
+	/// </summary>
+	private static void Write(global::com.proto.ListAction obj, global::ProtoBuf.ProtoWriter writer) {
+		if (((object)obj).GetType() != typeof(global::com.proto.ListAction)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.proto.ListAction), ((object)obj).GetType());
+		}
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+	}
+
+	/// <summary>
+	/// Reads ListAction. Every field is kept as extension data, so its data goes through unchanged.
+	/// </summary>
+	private static global::com.proto.ListAction Read(global::com.proto.ListAction obj, global::ProtoBuf.ProtoReader reader) {
+		while (reader.ReadFieldHeader() > 0) {
+			if (obj == null) {
+				global::com.proto.ListAction created = new global::com.proto.ListAction();
+				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+				obj = created;
+			}
+			reader.AppendExtensionData(obj);
+		}
+		if (obj == null) {
+			global::com.proto.ListAction created = new global::com.proto.ListAction();
+			global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+			obj = created;
+		}
+		return obj;
+	}
+
+	/// <summary>
+	/// Writes ListAvatarResponse. It has no fields of its own, so only what Read kept as extension data is written.
+	/// </summary>
+	private static void Write(global::com.proto.ListAvatarResponse obj, global::ProtoBuf.ProtoWriter writer) {
+		if (((object)obj).GetType() != typeof(global::com.proto.ListAvatarResponse)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.proto.ListAvatarResponse), ((object)obj).GetType());
+		}
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+	}
+
+	/// <summary>
+	/// Reads ListAvatarResponse. Every field is kept as extension data, so its data goes through unchanged.
+	/// </summary>
+	private static global::com.proto.ListAvatarResponse Read(global::com.proto.ListAvatarResponse obj, global::ProtoBuf.ProtoReader reader) {
+		while (reader.ReadFieldHeader() > 0) {
+			if (obj == null) {
+				global::com.proto.ListAvatarResponse created = new global::com.proto.ListAvatarResponse();
+				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+				obj = created;
+			}
+			reader.AppendExtensionData(obj);
+		}
+		if (obj == null) {
+			global::com.proto.ListAvatarResponse created = new global::com.proto.ListAvatarResponse();
+			global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+			obj = created;
+		}
+		return obj;
+	}
+
+	/// <summary>
+	/// Writes ListCommonVector. It has no fields of its own, so only what Read kept as extension data is written.
+	/// </summary>
+	private static void Write(global::com.proto.ListCommonVector obj, global::ProtoBuf.ProtoWriter writer) {
+		if (((object)obj).GetType() != typeof(global::com.proto.ListCommonVector)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.proto.ListCommonVector), ((object)obj).GetType());
+		}
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+	}
+
+	/// <summary>
+	/// Reads ListCommonVector. Every field is kept as extension data, so its data goes through unchanged.
+	/// </summary>
+	private static global::com.proto.ListCommonVector Read(global::com.proto.ListCommonVector obj, global::ProtoBuf.ProtoReader reader) {
+		while (reader.ReadFieldHeader() > 0) {
+			if (obj == null) {
+				global::com.proto.ListCommonVector created = new global::com.proto.ListCommonVector();
+				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+				obj = created;
+			}
+			reader.AppendExtensionData(obj);
+		}
+		if (obj == null) {
+			global::com.proto.ListCommonVector created = new global::com.proto.ListCommonVector();
+			global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+			obj = created;
+		}
+		return obj;
+	}
+
+	/// <summary>
+	/// Writes MapPos. It has no fields of its own, so only what Read kept as extension data is written.
+	/// </summary>
+	private static void Write(global::com.proto.MapPos obj, global::ProtoBuf.ProtoWriter writer) {
+		if (((object)obj).GetType() != typeof(global::com.proto.MapPos)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.proto.MapPos), ((object)obj).GetType());
+		}
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+	}
+
+	/// <summary>
+	/// Reads MapPos. Every field is kept as extension data, so its data goes through unchanged.
+	/// </summary>
+	private static global::com.proto.MapPos Read(global::com.proto.MapPos obj, global::ProtoBuf.ProtoReader reader) {
+		while (reader.ReadFieldHeader() > 0) {
+			if (obj == null) {
+				global::com.proto.MapPos created = new global::com.proto.MapPos();
+				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+				obj = created;
+			}
+			reader.AppendExtensionData(obj);
+		}
+		if (obj == null) {
+			global::com.proto.MapPos created = new global::com.proto.MapPos();
+			global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+			obj = created;
+		}
+		return obj;
+	}
+
+	/// <summary>
+	/// Writes Pos. It has no fields of its own, so only what Read kept as extension data is written.
+	/// </summary>
+	private static void Write(global::com.proto.Pos obj, global::ProtoBuf.ProtoWriter writer) {
+		if (((object)obj).GetType() != typeof(global::com.proto.Pos)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.proto.Pos), ((object)obj).GetType());
+		}
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+	}
+
+	/// <summary>
+	/// Reads Pos. Every field is kept as extension data, so its data goes through unchanged.
+	/// </summary>
+	private static global::com.proto.Pos Read(global::com.proto.Pos obj, global::ProtoBuf.ProtoReader reader) {
+		while (reader.ReadFieldHeader() > 0) {
+			if (obj == null) {
+				global::com.proto.Pos created = new global::com.proto.Pos();
+				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+				obj = created;
+			}
+			reader.AppendExtensionData(obj);
+		}
+		if (obj == null) {
+			global::com.proto.Pos created = new global::com.proto.Pos();
+			global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+			obj = created;
+		}
+		return obj;
+	}
+
+	/// <summary>
+	/// Writes ProtoAction. It has no fields of its own, so only what Read kept as extension data is written.
+	/// </summary>
+	private static void Write(global::com.proto.ProtoAction obj, global::ProtoBuf.ProtoWriter writer) {
+		if (((object)obj).GetType() != typeof(global::com.proto.ProtoAction)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.proto.ProtoAction), ((object)obj).GetType());
+		}
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+	}
+
+	/// <summary>
+	/// Reads ProtoAction. Every field is kept as extension data, so its data goes through unchanged.
+	/// </summary>
+	private static global::com.proto.ProtoAction Read(global::com.proto.ProtoAction obj, global::ProtoBuf.ProtoReader reader) {
+		while (reader.ReadFieldHeader() > 0) {
+			if (obj == null) {
+				global::com.proto.ProtoAction created = new global::com.proto.ProtoAction();
+				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+				obj = created;
+			}
+			reader.AppendExtensionData(obj);
+		}
+		if (obj == null) {
+			global::com.proto.ProtoAction created = new global::com.proto.ProtoAction();
+			global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+			obj = created;
+		}
+		return obj;
+	}
+
+	/// <summary>
+	/// Writes ProtoBoom. It has no fields of its own, so only what Read kept as extension data is written.
+	/// </summary>
+	private static void Write(global::com.proto.ProtoBoom obj, global::ProtoBuf.ProtoWriter writer) {
+		if (((object)obj).GetType() != typeof(global::com.proto.ProtoBoom)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.proto.ProtoBoom), ((object)obj).GetType());
+		}
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+	}
+
+	/// <summary>
+	/// Reads ProtoBoom. Every field is kept as extension data, so its data goes through unchanged.
+	/// </summary>
+	private static global::com.proto.ProtoBoom Read(global::com.proto.ProtoBoom obj, global::ProtoBuf.ProtoReader reader) {
+		while (reader.ReadFieldHeader() > 0) {
+			if (obj == null) {
+				global::com.proto.ProtoBoom created = new global::com.proto.ProtoBoom();
+				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+				obj = created;
+			}
+			reader.AppendExtensionData(obj);
+		}
+		if (obj == null) {
+			global::com.proto.ProtoBoom created = new global::com.proto.ProtoBoom();
+			global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+			obj = created;
+		}
+		return obj;
+	}
+
+	/// <summary>
+	/// Writes ProtoChat. It has no fields of its own, so only what Read kept as extension data is written.
+	/// </summary>
+	private static void Write(global::com.proto.ProtoChat obj, global::ProtoBuf.ProtoWriter writer) {
+		if (((object)obj).GetType() != typeof(global::com.proto.ProtoChat)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.proto.ProtoChat), ((object)obj).GetType());
+		}
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+	}
+
+	/// <summary>
+	/// Reads ProtoChat. Every field is kept as extension data, so its data goes through unchanged.
+	/// </summary>
+	private static global::com.proto.ProtoChat Read(global::com.proto.ProtoChat obj, global::ProtoBuf.ProtoReader reader) {
+		while (reader.ReadFieldHeader() > 0) {
+			if (obj == null) {
+				global::com.proto.ProtoChat created = new global::com.proto.ProtoChat();
+				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+				obj = created;
+			}
+			reader.AppendExtensionData(obj);
+		}
+		if (obj == null) {
+			global::com.proto.ProtoChat created = new global::com.proto.ProtoChat();
+			global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+			obj = created;
+		}
+		return obj;
+	}
+
+	/// <summary>
+	/// Writes ProtoClan in field-number order 1 to 11, as Read(ProtoClan) reads it. Zero scalars and
+	/// null or empty strings are left out, and each element of joinRule and myInfo gets its own
+	/// header.
+	/// </summary>
+	private static void Write(global::com.proto.ProtoClan obj, global::ProtoBuf.ProtoWriter writer) {
+		List<int>.Enumerator enumerator;
+		List<long>.Enumerator enumerator2;
+		if (((object)obj).GetType() != typeof(global::com.proto.ProtoClan)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.proto.ProtoClan), ((object)obj).GetType());
+		}
+		int id = obj.id;
+		if (id != 0) {
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(id, writer);
+		}
+		string name = obj.name;
+		if (name != null && !(name == "")) {
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+			global::ProtoBuf.ProtoWriter.WriteString(name, writer);
+		}
+		string slogan = obj.slogan;
+		if (slogan != null && !(slogan == "")) {
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+			global::ProtoBuf.ProtoWriter.WriteString(slogan, writer);
+		}
+		int avatar = obj.avatar;
+		if (avatar != 0) {
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(avatar, writer);
+		}
+		int level = obj.level;
+		if (level != 0) {
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(level, writer);
+		}
+		long exp = obj.exp;
+		if (exp != 0L) {
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt64(exp, writer);
+		}
+		int position = obj.position;
+		if (position != 0) {
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(position, writer);
+		}
+		int member = obj.member;
+		if (member != 0) {
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(member, writer);
+		}
+		List<int> joinRule;
+		if ((joinRule = obj.joinRule) != null) {
+			enumerator = joinRule.GetEnumerator();
+			try {
+				while (enumerator.MoveNext()) {
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32(enumerator.Current, writer);
+				}
+			}
+			finally {
+				enumerator.Dispose();
+			}
+		}
+		List<long> myInfo;
+		if ((myInfo = obj.myInfo) != null) {
+			enumerator2 = myInfo.GetEnumerator();
+			try {
+				while (enumerator2.MoveNext()) {
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt64(enumerator2.Current, writer);
+				}
+			}
+			finally {
+				enumerator2.Dispose();
+			}
+		}
+		long trophy = obj.trophy;
+		if (trophy != 0L) {
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt64(trophy, writer);
+		}
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+	}
+
+	/// <summary>
 	/// Reads a ProtoClan field by field until the end of the current message or sub-item. A null
 	/// obj means a new instance is created; a non-null one is merged into. Scalars overwrite,
 	/// strings overwrite only when non-null, and list fields append.

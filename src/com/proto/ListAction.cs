@@ -1,0 +1,5 @@
+namespace com.proto
+{
+    public class ListAction : ProtoBuf.Extensible
+    { }
+}

@@ -1,0 +1,5 @@
+namespace com.proto
+{
+    public class ProtoAction : ProtoBuf.Extensible
+    { }
+}

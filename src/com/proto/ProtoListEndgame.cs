@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace com.proto
+{
+    public class ProtoListEndgame : ProtoBuf.Extensible
+    {
+        public List<ProtoEndgame> aEndgame { get; } = new List<ProtoEndgame>();
+    }
+}

@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+
+namespace com.proto
+{
+    public class ProtoMonsterState : ProtoBuf.Extensible
+    {
+        public long id { get; set; }
+        public List<int> status { get; } = new List<int>();
+        public List<float> info { get; } = new List<float>();
+    }
+}

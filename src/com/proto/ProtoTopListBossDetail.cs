@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace com.proto
+{
+    public class ProtoTopListBossDetail : ProtoBuf.Extensible
+    {
+        public List<ProtoTopBossDetail> aTop { get; } = new List<ProtoTopBossDetail>();
+    }
+}
