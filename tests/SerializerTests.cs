@@ -100,9 +100,9 @@ public class SerializerTests
     [Fact]
     public void TypesOutsideTheModelAndSubclassesAreRefused()
     {
-        Assert.ThrowsAny<Exception>(() => Bytes(new SerializerTests()));
-        Assert.ThrowsAny<Exception>(() => Read<SerializerTests>(Hex("08 01")));
-        Assert.ThrowsAny<Exception>(() => Bytes(new ProtoLoginResponse { user = new DerivedUser() }));
+        Assert.Throws<InvalidOperationException>(() => Bytes(new SerializerTests()));
+        Assert.Throws<InvalidOperationException>(() => Read<SerializerTests>(Hex("08 01")));
+        Assert.Throws<InvalidOperationException>(() => Bytes(new ProtoLoginResponse { user = new DerivedUser() }));
     }
 
     [Fact]
