@@ -113,11 +113,8 @@ public class SerializerTests
         foreach (Type type in types)
         {
             int counter = 0;
-            object message = Filled(type, ref counter, 0);
-            MemoryStream stream = new MemoryStream();
-            model.Serialize(stream, message);
-            stream.Position = 0;
-            object read = model.Deserialize(stream, null, type);
+            object message = Filled(type, ref counter);
+            object read = model.Deserialize(new MemoryStream(Bytes(message)), null, type);
             Assert.IsType(type, read);
             AssertSame(message, read, type.Name);
         }
@@ -135,7 +132,7 @@ public class SerializerTests
 
     // Sets every member to a value of its own: numbers count up, so two members swapped or read
     // under the wrong field number do not compare equal.
-    private static object Filled(Type type, ref int counter, int depth)
+    private static object Filled(Type type, ref int counter)
     {
         object message = Activator.CreateInstance(type);
         foreach (PropertyInfo property in Members(type))
@@ -145,15 +142,15 @@ public class SerializerTests
             {
                 IList list = (IList)property.GetValue(message);
                 for (int i = 0; i < 2; i++)
-                    list.Add(Value(memberType.GetGenericArguments()[0], ref counter, depth));
+                    list.Add(Value(memberType.GetGenericArguments()[0], ref counter));
             }
             else
-                property.SetValue(message, Value(memberType, ref counter, depth));
+                property.SetValue(message, Value(memberType, ref counter));
         }
         return message;
     }
 
-    private static object Value(Type type, ref int counter, int depth)
+    private static object Value(Type type, ref int counter)
     {
         counter++;
         if (type == typeof(int)) return counter;
@@ -162,7 +159,7 @@ public class SerializerTests
         if (type == typeof(bool)) return true;
         if (type == typeof(string)) return "s" + counter;
         if (type == typeof(byte[])) return new byte[] { (byte)counter, 0 };
-        return Filled(type, ref counter, depth + 1);
+        return Filled(type, ref counter);
     }
 
     private static PropertyInfo[] Members(Type type)
