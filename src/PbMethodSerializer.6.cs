@@ -518,7 +518,7 @@ public sealed partial class PbMethodSerializer : ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(propVal, writer);
         // Only null is skipped here, so an empty code is still sent as a zero-length string. The
-        // tag below also skips "".
+        // tag below skips "" as well as null.
         string propVal_1 = obj.serviceCode; if(propVal_1 != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(propVal_1, writer);

@@ -307,8 +307,8 @@ public sealed partial class PbMethodSerializer : global::ProtoBuf.Meta.TypeModel
                 break;
             case 62: Write((global::com.proto.Version)value, writer);
                 break;
-            // An unknown key, including -1 from GetKeyImpl, writes nothing and raises no error, so
-            // the output silently lacks that object.
+            // An unknown key writes nothing. TypeModel never passes one: a type that GetKeyImpl
+            // maps to -1 throws InvalidOperationException before this switch is reached.
             default: break;
         }
     }
