@@ -28,7 +28,6 @@ public sealed partial class PbMethodSerializer : TypeModel {
                     // Keeping the field number lets the loop take every consecutive entry with
                     // that number in one pass. An entry with the same number that arrives after
                     // some other field enters this case again.
-                    int num_127 = source.FieldNumber;
                     do {
                         // StartSubItem reads the length prefix and limits the nested Read to those
                         // bytes. EndSubItem then expects the nested message to have ended exactly
@@ -39,7 +38,7 @@ public sealed partial class PbMethodSerializer : TypeModel {
                         var item = Read((com.proto.ProtoPlayerState)null, source);
                         ProtoReader.EndSubItem(token, source);
                         list.Add(item);
-                    } while (source.TryReadFieldHeader(num_127));
+                    } while (source.TryReadFieldHeader(fieldNumber));
                         break;
                         default:
                         if (instance == null) {
@@ -64,11 +63,11 @@ public sealed partial class PbMethodSerializer : TypeModel {
     // The instance must be non-null, because calling GetType on null throws before anything is
     // written. Only the exact type passes this check, so a subclass instance is rejected rather
     // than written as its base type.
-    if (((object)instance).GetType() != typeof(com.proto.ProtoListTopupHistory))
+    if (instance.GetType() != typeof(com.proto.ProtoListTopupHistory))
     { 
-        TypeModel.ThrowUnexpectedSubtype(typeof(com.proto.ProtoListTopupHistory), ((object)instance).GetType()); } 
-        List<com.proto.ProtoTopupHistory> tmp544 = instance.history;
-    if(tmp544 != null){ var listTmp545 = tmp544; foreach (var item in listTmp545) {
+        TypeModel.ThrowUnexpectedSubtype(typeof(com.proto.ProtoListTopupHistory), instance.GetType()); } 
+        List<com.proto.ProtoTopupHistory> history = instance.history;
+    if(history != null){ foreach (var item in history) {
                     // Each element is written unpacked, with its own header and length prefix. A
                     // null list and an empty list both write nothing, so they cannot be told apart
                     // after a round trip.
@@ -93,13 +92,12 @@ public sealed partial class PbMethodSerializer : TypeModel {
                     if (list == null) {
                         list = new System.Collections.Generic.List<com.proto.ProtoTopupHistory>();
                     }
-                    int num_127 = source.FieldNumber;
                     do {
                         SubItemToken token = ProtoReader.StartSubItem(source);
                         var item = Read((com.proto.ProtoTopupHistory)null, source);
                         ProtoReader.EndSubItem(token, source);
                         list.Add(item);
-                    } while (source.TryReadFieldHeader(num_127));
+                    } while (source.TryReadFieldHeader(fieldNumber));
                         break;
                         default:
                         if (instance == null) {
@@ -117,11 +115,11 @@ public sealed partial class PbMethodSerializer : TypeModel {
     }
     private static void Write(com.proto.ProtoListUnitJumpPos instance, ProtoWriter dest)
     {
-    if (((object)instance).GetType() != typeof(com.proto.ProtoListUnitJumpPos))
+    if (instance.GetType() != typeof(com.proto.ProtoListUnitJumpPos))
     { 
-        TypeModel.ThrowUnexpectedSubtype(typeof(com.proto.ProtoListUnitJumpPos), ((object)instance).GetType()); } 
-        List<com.proto.ProtoUnitJumpPos> tmp544 = instance.aJump;
-    if(tmp544 != null){ var listTmp545 = tmp544; foreach (var item in listTmp545) {
+        TypeModel.ThrowUnexpectedSubtype(typeof(com.proto.ProtoListUnitJumpPos), instance.GetType()); } 
+        List<com.proto.ProtoUnitJumpPos> aJump = instance.aJump;
+    if(aJump != null){ foreach (var item in aJump) {
                     ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
                     SubItemToken token = ProtoWriter.StartSubItem(item, dest);
                     Write(item, dest);
@@ -142,13 +140,12 @@ public sealed partial class PbMethodSerializer : TypeModel {
                     if (list == null) {
                         list = new System.Collections.Generic.List<com.proto.ProtoUnitJumpPos>();
                     }
-                    int num_127 = source.FieldNumber;
                     do {
                         SubItemToken token = ProtoReader.StartSubItem(source);
                         var item = Read((com.proto.ProtoUnitJumpPos)null, source);
                         ProtoReader.EndSubItem(token, source);
                         list.Add(item);
-                    } while (source.TryReadFieldHeader(num_127));
+                    } while (source.TryReadFieldHeader(fieldNumber));
                         break;
                         default:
                         if (instance == null) {
@@ -166,11 +163,11 @@ public sealed partial class PbMethodSerializer : TypeModel {
     }
     private static void Write(com.proto.ProtoListUser instance, ProtoWriter dest)
     {
-    if (((object)instance).GetType() != typeof(com.proto.ProtoListUser))
+    if (instance.GetType() != typeof(com.proto.ProtoListUser))
     { 
-        TypeModel.ThrowUnexpectedSubtype(typeof(com.proto.ProtoListUser), ((object)instance).GetType()); } 
-        List<com.proto.ProtoUser> tmp544 = instance.aUser;
-    if(tmp544 != null){ var listTmp545 = tmp544; foreach (var item in listTmp545) {
+        TypeModel.ThrowUnexpectedSubtype(typeof(com.proto.ProtoListUser), instance.GetType()); } 
+        List<com.proto.ProtoUser> aUser = instance.aUser;
+    if(aUser != null){ foreach (var item in aUser) {
                     ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
                     SubItemToken token = ProtoWriter.StartSubItem(item, dest);
                     Write(item, dest);
@@ -191,13 +188,12 @@ public sealed partial class PbMethodSerializer : TypeModel {
                     if (list == null) {
                         list = new System.Collections.Generic.List<com.proto.ProtoUser>();
                     }
-                    int num_127 = source.FieldNumber;
                     do {
                         SubItemToken token = ProtoReader.StartSubItem(source);
                         var item = Read((com.proto.ProtoUser)null, source);
                         ProtoReader.EndSubItem(token, source);
                         list.Add(item);
-                    } while (source.TryReadFieldHeader(num_127));
+                    } while (source.TryReadFieldHeader(fieldNumber));
                         break;
                         default:
                         if (instance == null) {
@@ -218,25 +214,25 @@ public sealed partial class PbMethodSerializer : TypeModel {
     /// </summary>
     private static void Write(com.proto.ProtoLoginResponse instance, ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(com.proto.ProtoLoginResponse))
+        if (instance.GetType() != typeof(com.proto.ProtoLoginResponse))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(com.proto.ProtoLoginResponse), ((object)instance).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(com.proto.ProtoLoginResponse), instance.GetType());
         }
         // A zero seedCode is not written. The reader then leaves the field as constructed, so zero
         // and absent mean the same thing.
-        int tmp1565 = instance.seedCode;
-        if (tmp1565 != default(int))
+        int seedCode = instance.seedCode;
+        if (seedCode != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(tmp1565, dest);
+            ProtoWriter.WriteInt32(seedCode, dest);
         }
-        var tmp1599 = instance.user;
-        if (tmp1599 != null)
+        var user = instance.user;
+        if (user != null)
         {
             // The nested user is length-prefixed. A null user writes no field 2 at all.
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            SubItemToken token = ProtoWriter.StartSubItem(tmp1599, dest);
-            Write(tmp1599, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(user, dest);
+            Write(user, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -250,25 +246,24 @@ public sealed partial class PbMethodSerializer : TypeModel {
                         ProtoReader.NoteObject(
                         instance = new com.proto.ProtoLoginResponse(), source);
                     }
-                    int tmp10612 = source.ReadInt32();
-                    instance.seedCode = tmp10612;
+                    instance.seedCode = source.ReadInt32();
                     break;
                     case 2:
                     if (instance == null) {
                         ProtoReader.NoteObject(
                         instance = new com.proto.ProtoLoginResponse(), source);
                     }
-                    var tmp10613 = instance.user;
+                    var current = instance.user;
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     // The current user is passed in, so the nested fields merge into the existing
                     // object rather than replacing it. A repeated field 2 merges again into the
                     // same object.
-                    var tmp10615 = Read(tmp10613, source);
+                    var user = Read(current, source);
                     ProtoReader.EndSubItem(token, source);
                     // Only a non-null result replaces the user reference.
-                    if (tmp10615 != null)
+                    if (user != null)
                     {
-                        instance.user = tmp10615;
+                        instance.user = user;
                     }
                     break;
                     default:
@@ -287,17 +282,16 @@ public sealed partial class PbMethodSerializer : TypeModel {
     }
     private static void Write(com.proto.ProtoMailList instance, ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(com.proto.ProtoMailList))
+        if (instance.GetType() != typeof(com.proto.ProtoMailList))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(com.proto.ProtoMailList), ((object)instance).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(com.proto.ProtoMailList), instance.GetType());
         }
         // The three lists are written in field order 1, 2, 3. The Read below accepts them in any
         // order, including interleaved.
-        List<com.proto.ProtoUser> tmp1614 = instance.aReqFriend;
-        if (tmp1614 != null)
+        List<com.proto.ProtoUser> aReqFriend = instance.aReqFriend;
+        if (aReqFriend != null)
         {
-            var listTmp1615 = tmp1614;
-            foreach (var item in listTmp1615)
+            foreach (var item in aReqFriend)
             {
             {
                     ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
@@ -306,11 +300,10 @@ public sealed partial class PbMethodSerializer : TypeModel {
                     ProtoWriter.EndSubItem(token, dest);
                 } }
         }
-        List<com.proto.ProtoInviteBattle> tmp1645 = instance.aInviteBattle;
-        if (tmp1645 != null)
+        List<com.proto.ProtoInviteBattle> aInviteBattle = instance.aInviteBattle;
+        if (aInviteBattle != null)
         {
-            var listTmp1646 = tmp1645;
-            foreach (var item in listTmp1646)
+            foreach (var item in aInviteBattle)
             {
             {
                     ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
@@ -319,11 +312,10 @@ public sealed partial class PbMethodSerializer : TypeModel {
                     ProtoWriter.EndSubItem(token, dest);
                 } }
         }
-        List<com.proto.ProtoMessage> tmp1682 = instance.aMsg;
-        if (tmp1682 != null)
+        List<com.proto.ProtoMessage> aMsg = instance.aMsg;
+        if (aMsg != null)
         {
-            var listTmp1683 = tmp1682;
-            foreach (var item in listTmp1683)
+            foreach (var item in aMsg)
             {
             {
                     ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
@@ -347,47 +339,44 @@ public sealed partial class PbMethodSerializer : TypeModel {
                     if (list == null) {
                         list = new System.Collections.Generic.List<com.proto.ProtoUser>();
                     }
-                    int num_127 = source.FieldNumber;
                     do {
                         SubItemToken token = ProtoReader.StartSubItem(source);
                         var item = Read((com.proto.ProtoUser)null, source);
                         ProtoReader.EndSubItem(token, source);
                         list.Add(item);
-                    } while (source.TryReadFieldHeader(num_127));
+                    } while (source.TryReadFieldHeader(fieldNumber));
                         break;
                         case 2:
                         if (instance == null) {
                             ProtoReader.NoteObject(
                             instance = new com.proto.ProtoMailList(), source);
                         }
-                        var list_1 = instance.aInviteBattle;
-                        if (list_1 == null) {
-                            list_1 = new System.Collections.Generic.List<com.proto.ProtoInviteBattle>();
+                        var aInviteBattle = instance.aInviteBattle;
+                        if (aInviteBattle == null) {
+                            aInviteBattle = new System.Collections.Generic.List<com.proto.ProtoInviteBattle>();
                         }
-                        int num_128 = source.FieldNumber;
                         do {
                             SubItemToken token = ProtoReader.StartSubItem(source);
                             var item = Read((com.proto.ProtoInviteBattle)null, source);
                             ProtoReader.EndSubItem(token, source);
-                            list_1.Add(item);
-                        } while (source.TryReadFieldHeader(num_128));
+                            aInviteBattle.Add(item);
+                        } while (source.TryReadFieldHeader(fieldNumber));
                             break;
                             case 3:
                             if (instance == null) {
                                 ProtoReader.NoteObject(
                                 instance = new com.proto.ProtoMailList(), source);
                             }
-                            var list_2 = instance.aMsg;
-                            if (list_2 == null) {
-                                list_2 = new System.Collections.Generic.List<com.proto.ProtoMessage>();
+                            var aMsg = instance.aMsg;
+                            if (aMsg == null) {
+                                aMsg = new System.Collections.Generic.List<com.proto.ProtoMessage>();
                             }
-                            int num_129 = source.FieldNumber;
                             do {
                                 SubItemToken token = ProtoReader.StartSubItem(source);
                                 var item = Read((com.proto.ProtoMessage)null, source);
                                 ProtoReader.EndSubItem(token, source);
-                                list_2.Add(item);
-                            } while (source.TryReadFieldHeader(num_129));
+                                aMsg.Add(item);
+                            } while (source.TryReadFieldHeader(fieldNumber));
                                 break;
                                 default:
                                 if (instance == null) {
@@ -409,37 +398,36 @@ public sealed partial class PbMethodSerializer : TypeModel {
     /// </summary>
     private static void Write(com.proto.ProtoMessage instance, ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(com.proto.ProtoMessage))
+        if (instance.GetType() != typeof(com.proto.ProtoMessage))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(com.proto.ProtoMessage), ((object)instance).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(com.proto.ProtoMessage), instance.GetType());
         }
-        int tmp1697 = instance.id;
-        if (tmp1697 != default(int))
+        int id = instance.id;
+        if (id != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(tmp1697, dest);
+            ProtoWriter.WriteInt32(id, dest);
         }
-        string tmp1698 = instance.title;
+        string title = instance.title;
         // Null and empty titles are both skipped. Either one reads back as whatever the
         // constructor leaves in title.
-        if (tmp1698 != null && tmp1698 != "")
+        if (title != null && title != "")
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoWriter.WriteString(tmp1698, dest);
+            ProtoWriter.WriteString(title, dest);
         }
-        string tmp1699 = instance.message;
-        if (tmp1699 != null && tmp1699 != "")
+        string message = instance.message;
+        if (message != null && message != "")
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-            ProtoWriter.WriteString(tmp1699, dest);
+            ProtoWriter.WriteString(message, dest);
         }
         // Bonus values are written unpacked, one header per value, so three values cost three
         // headers. The reader also accepts the packed form.
-        List<int> tmp1701 = instance.bonus;
-        if (tmp1701 != null)
+        List<int> bonus = instance.bonus;
+        if (bonus != null)
         {
-            var listTmp1702 = tmp1701;
-            foreach (var item in listTmp1702)
+            foreach (var item in bonus)
             {
             {
                     // Int32 goes out as a plain varint, so a negative value takes ten bytes. For
@@ -450,25 +438,25 @@ public sealed partial class PbMethodSerializer : TypeModel {
         }
         // false is the default and is not written. A missing field 5 reads back as the constructed
         // value.
-        bool tmp1731 = instance.msgType;
-        if (tmp1731 != default(bool))
+        bool msgType = instance.msgType;
+        if (msgType != default(bool))
         {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-            ProtoWriter.WriteBoolean(tmp1731, dest);
+            ProtoWriter.WriteBoolean(msgType, dest);
         }
-        int tmp1735 = instance.receive;
-        if (tmp1735 != default(int))
+        int receive = instance.receive;
+        if (receive != default(int))
         {
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(tmp1735, dest);
+            ProtoWriter.WriteInt32(receive, dest);
         }
         // Time is written as an Int64 varint only when non-zero. Values up to 127 fit in one byte
         // after the header.
-        long tmp1739 = instance.time;
-        if (tmp1739 != default(long))
+        long time = instance.time;
+        if (time != default(long))
         {
             ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(tmp1739, dest);
+            ProtoWriter.WriteInt64(time, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -485,19 +473,18 @@ public sealed partial class PbMethodSerializer : TypeModel {
                         ProtoReader.NoteObject(
                         instance = new com.proto.ProtoMessage(), source);
                     }
-                    var tmp15634 = source.ReadInt32();
-                    instance.id = tmp15634;
+                    instance.id = source.ReadInt32();
                     break;
                     case 2:
                     if (instance == null) {
                         ProtoReader.NoteObject(
                         instance = new com.proto.ProtoMessage(), source);
                     }
-                    var tmp15635 = source.ReadString();
+                    var title = source.ReadString();
                     // Only a non-null result replaces title, so the constructed value survives if
                     // the read yields null.
-                    if (tmp15635 != null) {
-                        instance.title = tmp15635;
+                    if (title != null) {
+                        instance.title = title;
                     }
                     break;
                     case 3:
@@ -505,9 +492,9 @@ public sealed partial class PbMethodSerializer : TypeModel {
                         ProtoReader.NoteObject(
                         instance = new com.proto.ProtoMessage(), source);
                     }
-                    var tmp15636 = source.ReadString();
-                    if (tmp15636 != null) {
-                        instance.message = tmp15636;
+                    var message = source.ReadString();
+                    if (message != null) {
+                        instance.message = message;
                     }
                     break;
                     case 4:
@@ -522,38 +509,34 @@ public sealed partial class PbMethodSerializer : TypeModel {
                     // Field 4 is accepted both unpacked (one header per value) and packed (one
                     // length-delimited block), since writers may use either.
                     if (source.WireType != WireType.String) {
-                                int num_130 = source.FieldNumber;
                                 // Consecutive unpacked entries are consumed here in one pass, in
                                 // wire order.
-                                do list.Add(source.ReadInt32()); while (source.TryReadFieldHeader(num_130));
+                                do list.Add(source.ReadInt32()); while (source.TryReadFieldHeader(fieldNumber));
                             } else {
                                 // A packed block is read until its length is used up. A
                                 // zero-length block adds no values.
-                                SubItemToken token_129 = ProtoReader.StartSubItem(source);
+                                SubItemToken token = ProtoReader.StartSubItem(source);
                                 while (ProtoReader.HasSubValue(WireType.Variant, source)) list.Add(source.ReadInt32());
-                                ProtoReader.EndSubItem(token_129, source);
+                                ProtoReader.EndSubItem(token, source);
                             } break; case 5: if (instance == null) {
                                 ProtoReader.NoteObject(
                         instance = new com.proto.ProtoMessage(), source);
                     }
-                    var tmp15637 = source.ReadBoolean();
-                    instance.msgType = tmp15637;
+                    instance.msgType = source.ReadBoolean();
                     break;
                     case 6:
                     if (instance == null) {
                         ProtoReader.NoteObject(
                         instance = new com.proto.ProtoMessage(), source);
                     }
-                    var tmp15638 = source.ReadInt32();
-                    instance.receive = tmp15638;
+                    instance.receive = source.ReadInt32();
                     break;
                     case 7:
                     if (instance == null) {
                         ProtoReader.NoteObject(
                         instance = new com.proto.ProtoMessage(), source);
                     }
-                    var tmp15639 = source.ReadInt64();
-                    instance.time = tmp15639;
+                    instance.time = source.ReadInt64();
                     break;
                     default:
                     if (instance == null) {
@@ -574,31 +557,31 @@ public sealed partial class PbMethodSerializer : TypeModel {
     /// </summary>
     private static void Write(com.proto.ProtoMonsterPos instance, ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(com.proto.ProtoMonsterPos))
+        if (instance.GetType() != typeof(com.proto.ProtoMonsterPos))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(com.proto.ProtoMonsterPos), ((object)instance).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(com.proto.ProtoMonsterPos), instance.GetType());
         }
         // A zero id is skipped, so id 0 and a missing id read back the same.
-        long tmp1776 = instance.id;
-        if (tmp1776 != default(long))
+        long id = instance.id;
+        if (id != default(long))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(tmp1776, dest);
+            ProtoWriter.WriteInt64(id, dest);
         }
-        float tmp1777 = instance.posX;
+        float posX = instance.posX;
         // The comparison with 0f also matches -0f, so a negative zero is not written and reads
         // back as the constructed value. NaN compares unequal and is written.
-        if (tmp1777 != default(float))
+        if (posX != default(float))
         {
             // Fixed32 always uses four bytes after the header, whatever the float value.
             ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, dest);
-            ProtoWriter.WriteSingle(tmp1777, dest);
+            ProtoWriter.WriteSingle(posX, dest);
         }
-        float tmp1781 = instance.posY;
-        if (tmp1781 != default(float))
+        float posY = instance.posY;
+        if (posY != default(float))
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, dest);
-            ProtoWriter.WriteSingle(tmp1781, dest);
+            ProtoWriter.WriteSingle(posY, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -611,8 +594,7 @@ public sealed partial class PbMethodSerializer : TypeModel {
                         ProtoReader.NoteObject(
                         instance = new com.proto.ProtoMonsterPos(), source);
                     }
-                    var tmp20736 = source.ReadInt64();
-                    instance.id = tmp20736;
+                    instance.id = source.ReadInt64();
                     break;
                     case 2:
                     if (instance == null) {
@@ -620,16 +602,14 @@ public sealed partial class PbMethodSerializer : TypeModel {
                         instance = new com.proto.ProtoMonsterPos(), source);
                     }
                     // ReadSingle expects the Fixed32 layout used by Write above.
-                    var tmp20737 = source.ReadSingle();
-                    instance.posX = tmp20737;
+                    instance.posX = source.ReadSingle();
                     break;
                     case 3:
                     if (instance == null) {
                         ProtoReader.NoteObject(
                         instance = new com.proto.ProtoMonsterPos(), source);
                     }
-                    var tmp20738 = source.ReadSingle();
-                    instance.posY = tmp20738;
+                    instance.posY = source.ReadSingle();
                     break;
                     default:
                     if (instance == null) {
@@ -651,21 +631,20 @@ public sealed partial class PbMethodSerializer : TypeModel {
     /// </summary>
     private static void Write(com.proto.ProtoMonsterState instance, ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(com.proto.ProtoMonsterState))
+        if (instance.GetType() != typeof(com.proto.ProtoMonsterState))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(com.proto.ProtoMonsterState), ((object)instance).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(com.proto.ProtoMonsterState), instance.GetType());
         }
-        long tmp1838 = instance.id;
-        if (tmp1838 != default(long))
+        long id = instance.id;
+        if (id != default(long))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(tmp1838, dest);
+            ProtoWriter.WriteInt64(id, dest);
         }
-        List<int> tmp1839 = instance.status;
-        if (tmp1839 != null)
+        List<int> status = instance.status;
+        if (status != null)
         {
-            var listTmp1840 = tmp1839;
-            foreach (var item in listTmp1840)
+            foreach (var item in status)
             {
             {
                     // Each status value gets its own header. A negative entry takes ten bytes as a
@@ -674,11 +653,10 @@ public sealed partial class PbMethodSerializer : TypeModel {
                     ProtoWriter.WriteInt32(item, dest);
                 } }
         }
-        List<float> tmp1861 = instance.info;
-        if (tmp1861 != null)
+        List<float> info = instance.info;
+        if (info != null)
         {
-            var listTmp1862 = tmp1861;
-            foreach (var item in listTmp1862)
+            foreach (var item in info)
             {
             {
                     ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, dest);
@@ -701,8 +679,7 @@ public sealed partial class PbMethodSerializer : TypeModel {
                         ProtoReader.NoteObject(
                         instance = new com.proto.ProtoMonsterState(), source);
                     }
-                    var tmp20939 = source.ReadInt64();
-                    instance.id = tmp20939;
+                    instance.id = source.ReadInt64();
                     break;
                     case 2: if (instance == null) {
                         ProtoReader.NoteObject(
@@ -715,29 +692,27 @@ public sealed partial class PbMethodSerializer : TypeModel {
                     // A non-String wire type means unpacked entries, taken one header at a time
                     // until the field number changes.
                     if (source.WireType != WireType.String) {
-                                int num_130 = source.FieldNumber;
-                                do list.Add(source.ReadInt32()); while (source.TryReadFieldHeader(num_130));
+                                do list.Add(source.ReadInt32()); while (source.TryReadFieldHeader(fieldNumber));
                             } else {
-                                SubItemToken token_129 = ProtoReader.StartSubItem(source);
+                                SubItemToken token = ProtoReader.StartSubItem(source);
                                 while (ProtoReader.HasSubValue(WireType.Variant, source)) list.Add(source.ReadInt32());
-                                ProtoReader.EndSubItem(token_129, source);
+                                ProtoReader.EndSubItem(token, source);
                             } break; case 3: if (instance == null) {
                                 ProtoReader.NoteObject(
                         instance = new com.proto.ProtoMonsterState(), source);
                     }
-                    var list_1 = instance.info;
-                    if (list_1 == null) {
-                        list_1 = new System.Collections.Generic.List<float>();
+                    var info = instance.info;
+                    if (info == null) {
+                        info = new System.Collections.Generic.List<float>();
                     }
                     if (source.WireType != WireType.String) {
-                                int num_131 = source.FieldNumber;
-                                do list_1.Add(source.ReadSingle()); while (source.TryReadFieldHeader(num_131));
+                                do info.Add(source.ReadSingle()); while (source.TryReadFieldHeader(fieldNumber));
                             } else {
                                 // Packed floats are fixed four-byte values. For example, a block
                                 // of length 12 yields three entries.
-                                SubItemToken token_130 = ProtoReader.StartSubItem(source);
-                                while (ProtoReader.HasSubValue(WireType.Fixed32, source)) list_1.Add(source.ReadSingle());
-                                ProtoReader.EndSubItem(token_130, source);
+                                SubItemToken token = ProtoReader.StartSubItem(source);
+                                while (ProtoReader.HasSubValue(WireType.Fixed32, source)) info.Add(source.ReadSingle());
+                                ProtoReader.EndSubItem(token, source);
                             } break; default: if (instance == null) {
                                 ProtoReader.NoteObject(
                         instance = new com.proto.ProtoMonsterState(), source);
