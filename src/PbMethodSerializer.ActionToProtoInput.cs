@@ -9,8 +9,8 @@ public sealed partial class PbMethodSerializer : TypeModel {
 	/// Writes Action. It has no fields of its own, so only what Read kept as extension data is written.
 	/// </summary>
 	private static void Write(global::com.proto.Action obj, global::ProtoBuf.ProtoWriter writer) {
-		if (((object)obj).GetType() != typeof(global::com.proto.Action)) {
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.proto.Action), ((object)obj).GetType());
+		if (obj.GetType() != typeof(global::com.proto.Action)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.proto.Action), obj.GetType());
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -39,8 +39,8 @@ public sealed partial class PbMethodSerializer : TypeModel {
 	/// Writes Avatar. It has no fields of its own, so only what Read kept as extension data is written.
 	/// </summary>
 	private static void Write(global::com.proto.Avatar obj, global::ProtoBuf.ProtoWriter writer) {
-		if (((object)obj).GetType() != typeof(global::com.proto.Avatar)) {
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.proto.Avatar), ((object)obj).GetType());
+		if (obj.GetType() != typeof(global::com.proto.Avatar)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.proto.Avatar), obj.GetType());
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -69,8 +69,8 @@ public sealed partial class PbMethodSerializer : TypeModel {
 	/// Writes Boom. It has no fields of its own, so only what Read kept as extension data is written.
 	/// </summary>
 	private static void Write(global::com.proto.Boom obj, global::ProtoBuf.ProtoWriter writer) {
-		if (((object)obj).GetType() != typeof(global::com.proto.Boom)) {
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.proto.Boom), ((object)obj).GetType());
+		if (obj.GetType() != typeof(global::com.proto.Boom)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.proto.Boom), obj.GetType());
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -99,8 +99,8 @@ public sealed partial class PbMethodSerializer : TypeModel {
 	/// Writes CommonVector. It has no fields of its own, so only what Read kept as extension data is written.
 	/// </summary>
 	private static void Write(global::com.proto.CommonVector obj, global::ProtoBuf.ProtoWriter writer) {
-		if (((object)obj).GetType() != typeof(global::com.proto.CommonVector)) {
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.proto.CommonVector), ((object)obj).GetType());
+		if (obj.GetType() != typeof(global::com.proto.CommonVector)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.proto.CommonVector), obj.GetType());
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -129,8 +129,8 @@ public sealed partial class PbMethodSerializer : TypeModel {
 	/// Writes InitInfoResponse. It has no fields of its own, so only what Read kept as extension data is written.
 	/// </summary>
 	private static void Write(global::com.proto.InitInfoResponse obj, global::ProtoBuf.ProtoWriter writer) {
-		if (((object)obj).GetType() != typeof(global::com.proto.InitInfoResponse)) {
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.proto.InitInfoResponse), ((object)obj).GetType());
+		if (obj.GetType() != typeof(global::com.proto.InitInfoResponse)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.proto.InitInfoResponse), obj.GetType());
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -159,8 +159,8 @@ public sealed partial class PbMethodSerializer : TypeModel {
 	/// Writes Item. It has no fields of its own, so only what Read kept as extension data is written.
 	/// </summary>
 	private static void Write(global::com.proto.Item obj, global::ProtoBuf.ProtoWriter writer) {
-		if (((object)obj).GetType() != typeof(global::com.proto.Item)) {
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.proto.Item), ((object)obj).GetType());
+		if (obj.GetType() != typeof(global::com.proto.Item)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.proto.Item), obj.GetType());
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -189,8 +189,8 @@ public sealed partial class PbMethodSerializer : TypeModel {
 	/// Writes ListAction. It has no fields of its own, so only what Read kept as extension data is written.
 	/// </summary>
 	private static void Write(global::com.proto.ListAction obj, global::ProtoBuf.ProtoWriter writer) {
-		if (((object)obj).GetType() != typeof(global::com.proto.ListAction)) {
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.proto.ListAction), ((object)obj).GetType());
+		if (obj.GetType() != typeof(global::com.proto.ListAction)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.proto.ListAction), obj.GetType());
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -219,8 +219,8 @@ public sealed partial class PbMethodSerializer : TypeModel {
 	/// Writes ListAvatarResponse. It has no fields of its own, so only what Read kept as extension data is written.
 	/// </summary>
 	private static void Write(global::com.proto.ListAvatarResponse obj, global::ProtoBuf.ProtoWriter writer) {
-		if (((object)obj).GetType() != typeof(global::com.proto.ListAvatarResponse)) {
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.proto.ListAvatarResponse), ((object)obj).GetType());
+		if (obj.GetType() != typeof(global::com.proto.ListAvatarResponse)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.proto.ListAvatarResponse), obj.GetType());
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -249,8 +249,8 @@ public sealed partial class PbMethodSerializer : TypeModel {
 	/// Writes ListCommonVector. It has no fields of its own, so only what Read kept as extension data is written.
 	/// </summary>
 	private static void Write(global::com.proto.ListCommonVector obj, global::ProtoBuf.ProtoWriter writer) {
-		if (((object)obj).GetType() != typeof(global::com.proto.ListCommonVector)) {
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.proto.ListCommonVector), ((object)obj).GetType());
+		if (obj.GetType() != typeof(global::com.proto.ListCommonVector)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.proto.ListCommonVector), obj.GetType());
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -279,8 +279,8 @@ public sealed partial class PbMethodSerializer : TypeModel {
 	/// Writes MapPos. It has no fields of its own, so only what Read kept as extension data is written.
 	/// </summary>
 	private static void Write(global::com.proto.MapPos obj, global::ProtoBuf.ProtoWriter writer) {
-		if (((object)obj).GetType() != typeof(global::com.proto.MapPos)) {
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.proto.MapPos), ((object)obj).GetType());
+		if (obj.GetType() != typeof(global::com.proto.MapPos)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.proto.MapPos), obj.GetType());
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -309,8 +309,8 @@ public sealed partial class PbMethodSerializer : TypeModel {
 	/// Writes Pos. It has no fields of its own, so only what Read kept as extension data is written.
 	/// </summary>
 	private static void Write(global::com.proto.Pos obj, global::ProtoBuf.ProtoWriter writer) {
-		if (((object)obj).GetType() != typeof(global::com.proto.Pos)) {
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.proto.Pos), ((object)obj).GetType());
+		if (obj.GetType() != typeof(global::com.proto.Pos)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.proto.Pos), obj.GetType());
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -339,8 +339,8 @@ public sealed partial class PbMethodSerializer : TypeModel {
 	/// Writes ProtoAction. It has no fields of its own, so only what Read kept as extension data is written.
 	/// </summary>
 	private static void Write(global::com.proto.ProtoAction obj, global::ProtoBuf.ProtoWriter writer) {
-		if (((object)obj).GetType() != typeof(global::com.proto.ProtoAction)) {
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.proto.ProtoAction), ((object)obj).GetType());
+		if (obj.GetType() != typeof(global::com.proto.ProtoAction)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.proto.ProtoAction), obj.GetType());
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -369,8 +369,8 @@ public sealed partial class PbMethodSerializer : TypeModel {
 	/// Writes ProtoBoom. It has no fields of its own, so only what Read kept as extension data is written.
 	/// </summary>
 	private static void Write(global::com.proto.ProtoBoom obj, global::ProtoBuf.ProtoWriter writer) {
-		if (((object)obj).GetType() != typeof(global::com.proto.ProtoBoom)) {
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.proto.ProtoBoom), ((object)obj).GetType());
+		if (obj.GetType() != typeof(global::com.proto.ProtoBoom)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.proto.ProtoBoom), obj.GetType());
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -399,8 +399,8 @@ public sealed partial class PbMethodSerializer : TypeModel {
 	/// Writes ProtoChat. It has no fields of its own, so only what Read kept as extension data is written.
 	/// </summary>
 	private static void Write(global::com.proto.ProtoChat obj, global::ProtoBuf.ProtoWriter writer) {
-		if (((object)obj).GetType() != typeof(global::com.proto.ProtoChat)) {
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.proto.ProtoChat), ((object)obj).GetType());
+		if (obj.GetType() != typeof(global::com.proto.ProtoChat)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.proto.ProtoChat), obj.GetType());
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -433,8 +433,8 @@ public sealed partial class PbMethodSerializer : TypeModel {
 	private static void Write(global::com.proto.ProtoClan obj, global::ProtoBuf.ProtoWriter writer) {
 		List<int>.Enumerator enumerator;
 		List<long>.Enumerator enumerator2;
-		if (((object)obj).GetType() != typeof(global::com.proto.ProtoClan)) {
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.proto.ProtoClan), ((object)obj).GetType());
+		if (obj.GetType() != typeof(global::com.proto.ProtoClan)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.proto.ProtoClan), obj.GetType());
 		}
 		int id = obj.id;
 		if (id != 0) {
@@ -521,7 +521,6 @@ public sealed partial class PbMethodSerializer : TypeModel {
 		// Fields may come in any order and may repeat; for scalars the last value wins.
 		while ((num = reader.ReadFieldHeader()) > 0) {
 			if (num == 1) {
-				int now;
 				if (obj == null) {
 					global::com.proto.ProtoClan created = new global::com.proto.ProtoClan();
 					// The object is created only when the first field arrives. Registering it with
@@ -530,20 +529,19 @@ public sealed partial class PbMethodSerializer : TypeModel {
 					global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 					obj = created;
 				}
-				now = reader.ReadInt32();
-				obj.id = now;
+				obj.id = reader.ReadInt32();
 			} else {
-				string now2;
+				string text;
 				if (num == 2) {
 					if (obj == null) {
 						global::com.proto.ProtoClan created = new global::com.proto.ProtoClan();
 						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 						obj = created;
 					}
-					now2 = reader.ReadString();
+					text = reader.ReadString();
 					// Null is skipped so that an existing name is never cleared.
-					if (now2 != null) {
-						obj.name = now2;
+					if (text != null) {
+						obj.name = text;
 					}
 				} else {
 					if (num == 3) {
@@ -552,20 +550,18 @@ public sealed partial class PbMethodSerializer : TypeModel {
 							global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 							obj = created;
 						}
-						now2 = reader.ReadString();
-						if (now2 != null) {
-							obj.slogan = now2;
+						text = reader.ReadString();
+						if (text != null) {
+							obj.slogan = text;
 						}
 					} else {
-						int now;
 						if (num == 4) {
 							if (obj == null) {
 								global::com.proto.ProtoClan created = new global::com.proto.ProtoClan();
 								global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 								obj = created;
 							}
-							now = reader.ReadInt32();
-							obj.avatar = now;
+							obj.avatar = reader.ReadInt32();
 						} else {
 							if (num == 5) {
 								if (obj == null) {
@@ -573,18 +569,15 @@ public sealed partial class PbMethodSerializer : TypeModel {
 									global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 									obj = created;
 								}
-								now = reader.ReadInt32();
-								obj.level = now;
+								obj.level = reader.ReadInt32();
 							} else {
-								long now3;
 								if (num == 6) {
 									if (obj == null) {
 										global::com.proto.ProtoClan created = new global::com.proto.ProtoClan();
 										global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 										obj = created;
 									}
-									now3 = reader.ReadInt64();
-									obj.exp = now3;
+									obj.exp = reader.ReadInt64();
 								} else {
 									if (num == 7) {
 										if (obj == null) {
@@ -592,8 +585,7 @@ public sealed partial class PbMethodSerializer : TypeModel {
 											global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 											obj = created;
 										}
-										now = reader.ReadInt32();
-										obj.position = now;
+										obj.position = reader.ReadInt32();
 									} else {
 										if (num == 8) {
 											if (obj == null) {
@@ -601,8 +593,7 @@ public sealed partial class PbMethodSerializer : TypeModel {
 												global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 												obj = created;
 											}
-											now = reader.ReadInt32();
-											obj.member = now;
+											obj.member = reader.ReadInt32();
 										} else {
 											if (num == 9) {
 												if (obj == null) {
@@ -669,8 +660,7 @@ public sealed partial class PbMethodSerializer : TypeModel {
 															global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 															obj = created;
 														}
-														now3 = reader.ReadInt64();
-														obj.trophy = now3;
+														obj.trophy = reader.ReadInt64();
 													}
 													else {
 														if (obj == null) {
@@ -713,8 +703,8 @@ public sealed partial class PbMethodSerializer : TypeModel {
 		List<global::com.proto.ProtoPlayerResult>.Enumerator enumerator;
 		// Only the exact type is written. A subclass has no field layout here, so it throws rather
 		// than silently dropping its extra members.
-		if (((object)obj).GetType() != typeof(global::com.proto.ProtoEndgame)) {
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.proto.ProtoEndgame), ((object)obj).GetType());
+		if (obj.GetType() != typeof(global::com.proto.ProtoEndgame)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.proto.ProtoEndgame), obj.GetType());
 		}
 		List<global::com.proto.ProtoPlayerResult> aResult = obj.aResult;
 		if (aResult != null) {
@@ -777,37 +767,34 @@ public sealed partial class PbMethodSerializer : TypeModel {
 		SubItemToken token;
 		while ((num = reader.ReadFieldHeader()) > 0) {
 			if (num == 1) {
-				List<global::com.proto.ProtoPlayerResult> now2;
+				List<global::com.proto.ProtoPlayerResult> aResult;
 				if (obj == null) {
 					global::com.proto.ProtoEndgame created = new global::com.proto.ProtoEndgame();
 					global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 					obj = created;
 				}
-				now2 = obj.aResult;
-				if (now2 == null) {
-					now2 = new List<global::com.proto.ProtoPlayerResult>();
+				aResult = obj.aResult;
+				if (aResult == null) {
+					aResult = new List<global::com.proto.ProtoPlayerResult>();
 				}
 				// Consecutive field-1 entries are read in one loop, one length-delimited
 				// ProtoPlayerResult per entry. Each is decoded from null, so every element is a
 				// new instance.
 				int num2 = reader.FieldNumber;
 				do {
-					List<global::com.proto.ProtoPlayerResult> list = now2;
 					token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 					global::com.proto.ProtoPlayerResult proto = global::PbMethodSerializer.Read((global::com.proto.ProtoPlayerResult)null, reader);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-					list.Add(proto);
+					aResult.Add(proto);
 				} while (reader.TryReadFieldHeader(num2));
 			} else {
-				int now;
 				if (num == 2) {
 					if (obj == null) {
 						global::com.proto.ProtoEndgame created = new global::com.proto.ProtoEndgame();
 						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 						obj = created;
 					}
-					now = reader.ReadInt32();
-					obj.teamWin = now;
+					obj.teamWin = reader.ReadInt32();
 				} else {
 					if (num == 3) {
 						if (obj == null) {
@@ -815,8 +802,7 @@ public sealed partial class PbMethodSerializer : TypeModel {
 							global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 							obj = created;
 						}
-						now = reader.ReadInt32();
-						obj.type = now;
+						obj.type = reader.ReadInt32();
 					} else {
 						if (num == 4) {
 							if (obj == null) {
@@ -824,9 +810,7 @@ public sealed partial class PbMethodSerializer : TypeModel {
 								global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 								obj = created;
 							}
-							long now3;
-							now3 = reader.ReadInt64();
-							obj.timeCreated = now3;
+							obj.timeCreated = reader.ReadInt64();
 						} else {
 							if (num == 5) {
 								if (obj == null) {
@@ -834,8 +818,7 @@ public sealed partial class PbMethodSerializer : TypeModel {
 									global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 									obj = created;
 								}
-								now = reader.ReadInt32();
-								obj.star = now;
+								obj.star = reader.ReadInt32();
 							} else {
 								if (num == 6) {
 									if (obj == null) {
@@ -843,8 +826,7 @@ public sealed partial class PbMethodSerializer : TypeModel {
 										global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 										obj = created;
 									}
-									now = reader.ReadInt32();
-									obj.gameId = now;
+									obj.gameId = reader.ReadInt32();
 								}
 								else {
 									if (obj == null) {
@@ -873,8 +855,8 @@ public sealed partial class PbMethodSerializer : TypeModel {
 	/// </summary>
 	private static void Write(global::com.proto.ProtoGameStatus obj, global::ProtoBuf.ProtoWriter writer) {
 		List<global::com.proto.ProtoUser>.Enumerator enumerator;
-		if (((object)obj).GetType() != typeof(global::com.proto.ProtoGameStatus)) {
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.proto.ProtoGameStatus), ((object)obj).GetType());
+		if (obj.GetType() != typeof(global::com.proto.ProtoGameStatus)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.proto.ProtoGameStatus), obj.GetType());
 		}
 		int status = obj.status;
 		if (status != 0) {
@@ -940,56 +922,51 @@ public sealed partial class PbMethodSerializer : TypeModel {
 		SubItemToken token;
 		while ((num = reader.ReadFieldHeader()) > 0) {
 			if (num == 1) {
-				int now;
 				if (obj == null) {
 					global::com.proto.ProtoGameStatus created = new global::com.proto.ProtoGameStatus();
 					global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 					obj = created;
 				}
-				now = reader.ReadInt32();
-				obj.status = now;
+				obj.status = reader.ReadInt32();
 			} else {
-				int now;
 				if (num == 2) {
 					if (obj == null) {
 						global::com.proto.ProtoGameStatus created = new global::com.proto.ProtoGameStatus();
 						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 						obj = created;
 					}
-					now = reader.ReadInt32();
-					obj.numberAtk = now;
+					obj.numberAtk = reader.ReadInt32();
 				}
 				else {
-					string now2;
+					string text;
 					if (num == 3) {
 						if (obj == null) {
 							global::com.proto.ProtoGameStatus created = new global::com.proto.ProtoGameStatus();
 							global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 							obj = created;
 						}
-						now2 = reader.ReadString();
-						if (now2 != null) {
-							obj.strTime = now2;
+						text = reader.ReadString();
+						if (text != null) {
+							obj.strTime = text;
 						}
 					} else {
-						List<global::com.proto.ProtoUser> now3;
+						List<global::com.proto.ProtoUser> aUser;
 						if (num == 4) {
 							if (obj == null) {
 								global::com.proto.ProtoGameStatus created = new global::com.proto.ProtoGameStatus();
 								global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 								obj = created;
 							}
-							now3 = obj.aUser;
-							if (now3 == null) {
-								now3 = new List<global::com.proto.ProtoUser>();
+							aUser = obj.aUser;
+							if (aUser == null) {
+								aUser = new List<global::com.proto.ProtoUser>();
 							}
 							int num2 = reader.FieldNumber;
 							do {
-								List<global::com.proto.ProtoUser> list = now3;
 								token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 								global::com.proto.ProtoUser proto = global::PbMethodSerializer.Read((global::com.proto.ProtoUser)null, reader);
 								global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-								list.Add(proto);
+								aUser.Add(proto);
 							} while (reader.TryReadFieldHeader(num2));
 						} else {
 							if (num == 5) {
@@ -998,11 +975,9 @@ public sealed partial class PbMethodSerializer : TypeModel {
 									global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 									obj = created;
 								}
-								int now4;
-								now4 = reader.ReadInt32();
-								obj.fee = now4;
+								obj.fee = reader.ReadInt32();
 							} else {
-								global::com.proto.ListCommonVector now5;
+								global::com.proto.ListCommonVector info;
 								if (num == 6) {
 									if (obj == null) {
 										global::com.proto.ProtoGameStatus created = new global::com.proto.ProtoGameStatus();
@@ -1012,16 +987,15 @@ public sealed partial class PbMethodSerializer : TypeModel {
 									// The existing info is passed in so a second field 6 merges
 									// into it rather than replacing it. This matches protobuf
 									// merge rules for embedded messages.
-									now5 = obj.info;
+									info = obj.info;
 									token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-									global::com.proto.ListCommonVector listCommonVector = global::PbMethodSerializer.Read(now5, reader);
+									global::com.proto.ListCommonVector listCommonVector = global::PbMethodSerializer.Read(info, reader);
 									global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-									global::com.proto.ListCommonVector now6 = listCommonVector;
 									// The nested read always returns an object, so info is
 									// replaced only by what it returned. It stays the same
 									// instance when it was merged into.
-									if (now6 != null) {
-										obj.info = now6;
+									if (listCommonVector != null) {
+										obj.info = listCommonVector;
 									}
 								} else {
 									if (num == 7) {
@@ -1030,8 +1004,7 @@ public sealed partial class PbMethodSerializer : TypeModel {
 											global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 											obj = created;
 										}
-										now = reader.ReadInt32();
-										obj.cownDown = now;
+										obj.cownDown = reader.ReadInt32();
 									}
 									else {
 										if (obj == null) {
@@ -1061,8 +1034,8 @@ public sealed partial class PbMethodSerializer : TypeModel {
 	/// </summary>
 	private static void Write(global::com.proto.ProtoGetItem obj, global::ProtoBuf.ProtoWriter writer) {
 		List<float>.Enumerator enumerator;
-		if (((object)obj).GetType() != typeof(global::com.proto.ProtoGetItem)) {
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.proto.ProtoGetItem), ((object)obj).GetType());
+		if (obj.GetType() != typeof(global::com.proto.ProtoGetItem)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.proto.ProtoGetItem), obj.GetType());
 		}
 		long playerId = obj.playerId;
 		if (playerId != 0L) {
@@ -1098,16 +1071,14 @@ public sealed partial class PbMethodSerializer : TypeModel {
 	private static global::com.proto.ProtoGetItem Read(global::com.proto.ProtoGetItem obj, global::ProtoBuf.ProtoReader reader) {
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0) {
-			long now;
-			List<float> now2;
+			List<float> values;
 			if (num == 1) {
 				if (obj == null) {
 					global::com.proto.ProtoGetItem created = new global::com.proto.ProtoGetItem();
 					global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 					obj = created;
 				}
-				now = reader.ReadInt64();
-				obj.playerId = now;
+				obj.playerId = reader.ReadInt64();
 			} else {
 				if (num == 2) {
 					if (obj == null) {
@@ -1115,8 +1086,7 @@ public sealed partial class PbMethodSerializer : TypeModel {
 						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 						obj = created;
 					}
-					now = reader.ReadInt64();
-					obj.itemId = now;
+					obj.itemId = reader.ReadInt64();
 				}
 				else {
 					if (num == 3) {
@@ -1125,23 +1095,23 @@ public sealed partial class PbMethodSerializer : TypeModel {
 							global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 							obj = created;
 						}
-						now2 = obj.values;
+						values = obj.values;
 						int num2;
-						if (now2 == null) {
-							now2 = new List<float>();
+						if (values == null) {
+							values = new List<float>();
 						}
 						// Floats may arrive packed as one length-prefixed run of 4-byte values, or
 						// as separate Fixed32 fields. Both forms are read into the same list.
 						if (reader.WireType == WireType.String) {
 							SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 							while (global::ProtoBuf.ProtoReader.HasSubValue(WireType.Fixed32, reader)) {
-								now2.Add(reader.ReadSingle());
+								values.Add(reader.ReadSingle());
 							}
 							global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 						} else {
 							num2 = reader.FieldNumber;
 							do {
-								now2.Add(reader.ReadSingle());
+								values.Add(reader.ReadSingle());
 							} while (reader.TryReadFieldHeader(num2));
 						}
 					}
@@ -1171,8 +1141,8 @@ public sealed partial class PbMethodSerializer : TypeModel {
 	private static void Write(global::com.proto.ProtoInitTable obj, global::ProtoBuf.ProtoWriter writer) {
 		List<global::com.proto.ProtoUnitAdd>.Enumerator enumerator;
 		List<global::com.proto.ProtoUnitUpdate>.Enumerator enumerator2;
-		if (((object)obj).GetType() != typeof(global::com.proto.ProtoInitTable)) {
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.proto.ProtoInitTable), ((object)obj).GetType());
+		if (obj.GetType() != typeof(global::com.proto.ProtoInitTable)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.proto.ProtoInitTable), obj.GetType());
 		}
 		int mapId = obj.mapId;
 		if (mapId != 0) {
@@ -1243,21 +1213,18 @@ public sealed partial class PbMethodSerializer : TypeModel {
 	/// decides which list an entry goes to.
 	/// </summary>
 	private static global::com.proto.ProtoInitTable Read(global::com.proto.ProtoInitTable obj, global::ProtoBuf.ProtoReader reader) {
-		List<global::com.proto.ProtoUnitAdd> now;
-		int now2;
+		List<global::com.proto.ProtoUnitAdd> unitAdds;
 		int num;
 		int num2;
 		SubItemToken token;
 		while ((num = reader.ReadFieldHeader()) > 0) {
 			if (num == 1) {
-				int now5;
 				if (obj == null) {
 					global::com.proto.ProtoInitTable created = new global::com.proto.ProtoInitTable();
 					global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 					obj = created;
 				}
-				now5 = reader.ReadInt32();
-				obj.mapId = now5;
+				obj.mapId = reader.ReadInt32();
 			}
 			else {
 				if (num == 2) {
@@ -1266,17 +1233,16 @@ public sealed partial class PbMethodSerializer : TypeModel {
 						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 						obj = created;
 					}
-					now = obj.aUnitAdd;
-					if (now == null) {
-						now = new List<global::com.proto.ProtoUnitAdd>();
+					unitAdds = obj.aUnitAdd;
+					if (unitAdds == null) {
+						unitAdds = new List<global::com.proto.ProtoUnitAdd>();
 					}
 					num2 = reader.FieldNumber;
 					do {
-						List<global::com.proto.ProtoUnitAdd> list = now;
 						token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 						global::com.proto.ProtoUnitAdd proto = global::PbMethodSerializer.Read((global::com.proto.ProtoUnitAdd)null, reader);
 						global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-						list.Add(proto);
+						unitAdds.Add(proto);
 					} while (reader.TryReadFieldHeader(num2));
 				} else {
 					if (num == 3) {
@@ -1285,38 +1251,36 @@ public sealed partial class PbMethodSerializer : TypeModel {
 							global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 							obj = created;
 						}
-						now = obj.aItemAdd;
-						if (now == null) {
-							now = new List<global::com.proto.ProtoUnitAdd>();
+						unitAdds = obj.aItemAdd;
+						if (unitAdds == null) {
+							unitAdds = new List<global::com.proto.ProtoUnitAdd>();
 						}
 						num2 = reader.FieldNumber;
 						do {
-							List<global::com.proto.ProtoUnitAdd> list = now;
 							token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 							global::com.proto.ProtoUnitAdd proto = global::PbMethodSerializer.Read((global::com.proto.ProtoUnitAdd)null, reader);
 							global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-							list.Add(proto);
+							unitAdds.Add(proto);
 						} while (reader.TryReadFieldHeader(num2));
 					}
 					else {
-						List<global::com.proto.ProtoUnitUpdate> now3;
+						List<global::com.proto.ProtoUnitUpdate> aUnitUpdate;
 						if (num == 4) {
 							if (obj == null) {
 								global::com.proto.ProtoInitTable created = new global::com.proto.ProtoInitTable();
 								global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 								obj = created;
 							}
-							now3 = obj.aUnitUpdate;
-							if (now3 == null) {
-								now3 = new List<global::com.proto.ProtoUnitUpdate>();
+							aUnitUpdate = obj.aUnitUpdate;
+							if (aUnitUpdate == null) {
+								aUnitUpdate = new List<global::com.proto.ProtoUnitUpdate>();
 							}
 							num2 = reader.FieldNumber;
 							do {
-								List<global::com.proto.ProtoUnitUpdate> list = now3;
 								token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 								global::com.proto.ProtoUnitUpdate proto = global::PbMethodSerializer.Read((global::com.proto.ProtoUnitUpdate)null, reader);
 								global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-								list.Add(proto);
+								aUnitUpdate.Add(proto);
 							} while (reader.TryReadFieldHeader(num2));
 						} else {
 							if (num == 5) {
@@ -1325,8 +1289,7 @@ public sealed partial class PbMethodSerializer : TypeModel {
 									global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 									obj = created;
 								}
-								now2 = reader.ReadInt32();
-								obj.mode = now2;
+								obj.mode = reader.ReadInt32();
 							}
 							else {
 								if (obj == null) {
@@ -1355,8 +1318,8 @@ public sealed partial class PbMethodSerializer : TypeModel {
 	/// </summary>
 	private static void Write(global::com.proto.ProtoInput obj, global::ProtoBuf.ProtoWriter writer) {
 		List<int>.Enumerator enumerator;
-		if (((object)obj).GetType() != typeof(global::com.proto.ProtoInput)) {
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.proto.ProtoInput), ((object)obj).GetType());
+		if (obj.GetType() != typeof(global::com.proto.ProtoInput)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.proto.ProtoInput), obj.GetType());
 		}
 		float time = obj.time;
 		// -0f compares equal to 0f, so negative zero is also omitted and reads back as 0.
@@ -1394,50 +1357,46 @@ public sealed partial class PbMethodSerializer : TypeModel {
 	private static global::com.proto.ProtoInput Read(global::com.proto.ProtoInput obj, global::ProtoBuf.ProtoReader reader) {
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0) {
-			float now;
 			if (num == 1) {
 				if (obj == null) {
 					global::com.proto.ProtoInput created = new global::com.proto.ProtoInput();
 					global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 					obj = created;
 				}
-				now = reader.ReadSingle();
-				obj.time = now;
+				obj.time = reader.ReadSingle();
 			} else {
-				long now2;
 				if (num == 2) {
 					if (obj == null) {
 						global::com.proto.ProtoInput created = new global::com.proto.ProtoInput();
 						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 						obj = created;
 					}
-					now2 = reader.ReadInt64();
-					obj.seq = now2;
+					obj.seq = reader.ReadInt64();
 				} else {
-					List<int> now3;
+					List<int> inputKeys;
 					if (num == 3) {
 						if (obj == null) {
 							global::com.proto.ProtoInput created = new global::com.proto.ProtoInput();
 							global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 							obj = created;
 						}
-						now3 = obj.inputKeys;
+						inputKeys = obj.inputKeys;
 						int num2;
-						if (now3 == null) {
-							now3 = new List<int>();
+						if (inputKeys == null) {
+							inputKeys = new List<int>();
 						}
 						// Input keys may arrive packed or as repeated varint fields, and both are
 						// appended in wire order.
 						if (reader.WireType == WireType.String) {
 							SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 							while (global::ProtoBuf.ProtoReader.HasSubValue(WireType.Variant, reader)) {
-								now3.Add(reader.ReadInt32());
+								inputKeys.Add(reader.ReadInt32());
 							}
 							global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 						} else {
 							num2 = reader.FieldNumber;
 							do {
-								now3.Add(reader.ReadInt32());
+								inputKeys.Add(reader.ReadInt32());
 							} while (reader.TryReadFieldHeader(num2));
 						}
 					}
