@@ -31,7 +31,7 @@ public sealed partial class PbMethodSerializer : TypeModel {
 				ProtoReader.NoteObject(_inst, reader);
 				obj = _inst;
 			}
-			obj.type = (int)reader.ReadInt32();
+			obj.type = reader.ReadInt32();
 			break;
 		case 3:
 			if(obj==null) {
@@ -39,7 +39,7 @@ public sealed partial class PbMethodSerializer : TypeModel {
 				ProtoReader.NoteObject(_inst, reader);
 				obj = _inst;
 			}
-			obj.imageId = (int)reader.ReadInt32();
+			obj.imageId = reader.ReadInt32();
 			break;
 		case 4:
 			if(obj==null) {
@@ -94,25 +94,25 @@ public sealed partial class PbMethodSerializer : TypeModel {
 	private static void Write(com.proto.ProtoStartGame obj, ProtoWriter writer) {
 		// Only the exact type is accepted. A derived instance throws here, since this method
 		// writes only the fields declared on ProtoStartGame.
-		if(((object)obj).GetType() != typeof(com.proto.ProtoStartGame)) TypeModel.ThrowUnexpectedSubtype(typeof(com.proto.ProtoStartGame), obj.GetType());
-		int num = obj.mapId;
+		if(obj.GetType() != typeof(com.proto.ProtoStartGame)) TypeModel.ThrowUnexpectedSubtype(typeof(com.proto.ProtoStartGame), obj.GetType());
+		int mapId = obj.mapId;
 		// Zero is the default and is not written; a reader that finds no field 1 leaves mapId at
 		// its default, so 0 still round-trips. Example: mapId 5 goes out as header byte 0x08 (1 <<
 		// 3 | Variant 0) then 0x05. A negative value takes ten bytes, since int32 varints are
 		// sign-extended.
-		if(num != 0) {
+		if(mapId != 0) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteInt32((int)num, writer);
+			ProtoWriter.WriteInt32(mapId, writer);
 		}
-		long num2 = obj.serverTime;
+		long serverTime = obj.serverTime;
 		// Field 2 has header 0x10 (2 << 3 | 0). The long is a varint, so small values stay short.
-		if(num2 != 0L) {
+		if(serverTime != 0L) {
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			ProtoWriter.WriteInt64(num2, writer);
+			ProtoWriter.WriteInt64(serverTime, writer);
 		}
 		// Unknown fields kept by Read are written after the known ones, so a message passed
 		// through unchanged keeps fields this code does not know.
-		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static com.proto.ProtoStartGame Read(com.proto.ProtoStartGame obj, ProtoReader reader) {
 		int field;
@@ -123,7 +123,7 @@ public sealed partial class PbMethodSerializer : TypeModel {
 				ProtoReader.NoteObject(_inst, reader);
 				obj = _inst;
 			}
-			obj.mapId = (int)reader.ReadInt32();
+			obj.mapId = reader.ReadInt32();
 			break;
 		case 2:
 			if(obj==null) {
@@ -153,7 +153,7 @@ public sealed partial class PbMethodSerializer : TypeModel {
 	/// Storage is nine optional CommonVector sub-messages, fields 1 to 9.
 	/// </summary>
 	private static void Write(com.proto.ProtoStorage obj, ProtoWriter writer) {
-		if(((object)obj).GetType() != typeof(com.proto.ProtoStorage)) TypeModel.ThrowUnexpectedSubtype(typeof(com.proto.ProtoStorage), obj.GetType());
+		if(obj.GetType() != typeof(com.proto.ProtoStorage)) TypeModel.ThrowUnexpectedSubtype(typeof(com.proto.ProtoStorage), obj.GetType());
 		// Each CommonVector is a length-delimited sub-message. A null member writes nothing, and
 		// Read then leaves that member as it was. Example: field 1 with WireType.String has header
 		// 0x0A.
@@ -211,7 +211,7 @@ public sealed partial class PbMethodSerializer : TypeModel {
 			Write(obj.stoneUfo, writer);
 			ProtoWriter.EndSubItem(token, writer);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static com.proto.ProtoStorage Read(com.proto.ProtoStorage obj, ProtoReader reader) {
 		int field;
@@ -364,21 +364,21 @@ public sealed partial class PbMethodSerializer : TypeModel {
 	/// Table state is a float time plus three repeated sub-message lists, fields 2 to 4.
 	/// </summary>
 	private static void Write(com.proto.ProtoTableState obj, ProtoWriter writer) {
-		if(((object)obj).GetType() != typeof(com.proto.ProtoTableState)) TypeModel.ThrowUnexpectedSubtype(typeof(com.proto.ProtoTableState), obj.GetType());
-		float num = obj.serverTime;
+		if(obj.GetType() != typeof(com.proto.ProtoTableState)) TypeModel.ThrowUnexpectedSubtype(typeof(com.proto.ProtoTableState), obj.GetType());
+		float serverTime = obj.serverTime;
 		// The float is written as four fixed bytes under header 0x0D (1 << 3 | Fixed32 5). Since
 		// -0f == 0f, negative zero is dropped like zero. NaN is not equal to 0f, so it is written.
-		if(num != 0f) {
+		if(serverTime != 0f) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, writer);
-			ProtoWriter.WriteSingle((float)num, writer);
+			ProtoWriter.WriteSingle(serverTime, writer);
 		}
 		// A repeated field is written as one header plus one sub-message per element, in list
 		// order. A null list and an empty list both write nothing, so a reader cannot tell them
 		// apart.
-		List<com.proto.ProtoUnitPos> list1 = obj.aUnitPos;
-		if(list1 != null){
+		List<com.proto.ProtoUnitPos> aUnitPos = obj.aUnitPos;
+		if(aUnitPos != null){
 			List<com.proto.ProtoUnitPos>.Enumerator enumerator;
-			enumerator = list1.GetEnumerator();
+			enumerator = aUnitPos.GetEnumerator();
 			while (enumerator.MoveNext()) {
 				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 				SubItemToken token = ProtoWriter.StartSubItem(enumerator.Current, writer);
@@ -386,10 +386,10 @@ public sealed partial class PbMethodSerializer : TypeModel {
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
-		List<com.proto.ProtoUnitAdd> list2 = obj.aUnitAdd;
-		if(list2 != null){
+		List<com.proto.ProtoUnitAdd> aUnitAdd = obj.aUnitAdd;
+		if(aUnitAdd != null){
 			List<com.proto.ProtoUnitAdd>.Enumerator enumerator;
-			enumerator = list2.GetEnumerator();
+			enumerator = aUnitAdd.GetEnumerator();
 			while (enumerator.MoveNext()) {
 				ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
 				SubItemToken token = ProtoWriter.StartSubItem(enumerator.Current, writer);
@@ -397,10 +397,10 @@ public sealed partial class PbMethodSerializer : TypeModel {
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
-		List<com.proto.ProtoUnitUpdate> list3 = obj.aUnitUpdate;
-		if(list3 != null){
+		List<com.proto.ProtoUnitUpdate> aUnitUpdate = obj.aUnitUpdate;
+		if(aUnitUpdate != null){
 			List<com.proto.ProtoUnitUpdate>.Enumerator enumerator;
-			enumerator = list3.GetEnumerator();
+			enumerator = aUnitUpdate.GetEnumerator();
 			while (enumerator.MoveNext()) {
 				ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
 				SubItemToken token = ProtoWriter.StartSubItem(enumerator.Current, writer);
@@ -408,7 +408,7 @@ public sealed partial class PbMethodSerializer : TypeModel {
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static com.proto.ProtoTableState Read(com.proto.ProtoTableState obj, ProtoReader reader) {
 		int field;
@@ -496,26 +496,26 @@ public sealed partial class PbMethodSerializer : TypeModel {
 		return obj;
 	}
 	private static void Write(com.proto.ProtoTeamStatus obj, ProtoWriter writer) {
-		if(((object)obj).GetType() != typeof(com.proto.ProtoTeamStatus)) TypeModel.ThrowUnexpectedSubtype(typeof(com.proto.ProtoTeamStatus), obj.GetType());
-		int num = obj.type;
-		if(num != 0) {
+		if(obj.GetType() != typeof(com.proto.ProtoTeamStatus)) TypeModel.ThrowUnexpectedSubtype(typeof(com.proto.ProtoTeamStatus), obj.GetType());
+		int type = obj.type;
+		if(type != 0) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteInt32((int)num, writer);
+			ProtoWriter.WriteInt32(type, writer);
 		}
-		int num2 = obj.id;
-		if(num2 != 0) {
+		int id = obj.id;
+		if(id != 0) {
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			ProtoWriter.WriteInt32((int)num2, writer);
+			ProtoWriter.WriteInt32(id, writer);
 		}
-		int num3 = obj.status;
-		if(num3 != 0) {
+		int status = obj.status;
+		if(status != 0) {
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-			ProtoWriter.WriteInt32((int)num3, writer);
+			ProtoWriter.WriteInt32(status, writer);
 		}
-		long num4 = obj.hostId;
-		if(num4 != 0L) {
+		long hostId = obj.hostId;
+		if(hostId != 0L) {
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-			ProtoWriter.WriteInt64(num4, writer);
+			ProtoWriter.WriteInt64(hostId, writer);
 		}
 		// Users go out one field 5 sub-message each, in list order, which is the order Read
 		// rebuilds.
@@ -532,12 +532,12 @@ public sealed partial class PbMethodSerializer : TypeModel {
 		}
 		// Fields are written in ascending number, so curMap follows aUser. Read accepts them in
 		// any order.
-		int num5 = obj.curMap;
-		if(num5 != 0) {
+		int curMap = obj.curMap;
+		if(curMap != 0) {
 			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-			ProtoWriter.WriteInt32((int)num5, writer);
+			ProtoWriter.WriteInt32(curMap, writer);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static com.proto.ProtoTeamStatus Read(com.proto.ProtoTeamStatus obj, ProtoReader reader) {
 		int field;
@@ -548,7 +548,7 @@ public sealed partial class PbMethodSerializer : TypeModel {
 				ProtoReader.NoteObject(_inst, reader);
 				obj = _inst;
 			}
-			obj.type = (int)reader.ReadInt32();
+			obj.type = reader.ReadInt32();
 			break;
 		case 2:
 			if(obj==null) {
@@ -556,7 +556,7 @@ public sealed partial class PbMethodSerializer : TypeModel {
 				ProtoReader.NoteObject(_inst, reader);
 				obj = _inst;
 			}
-			obj.id = (int)reader.ReadInt32();
+			obj.id = reader.ReadInt32();
 			break;
 		case 3:
 			if(obj==null) {
@@ -564,7 +564,7 @@ public sealed partial class PbMethodSerializer : TypeModel {
 				ProtoReader.NoteObject(_inst, reader);
 				obj = _inst;
 			}
-			obj.status = (int)reader.ReadInt32();
+			obj.status = reader.ReadInt32();
 			break;
 		case 4:
 			if(obj==null) {
@@ -597,7 +597,7 @@ public sealed partial class PbMethodSerializer : TypeModel {
 				ProtoReader.NoteObject(_inst, reader);
 				obj = _inst;
 			}
-			obj.curMap = (int)reader.ReadInt32();
+			obj.curMap = reader.ReadInt32();
 			break;
 		default:
 			if(obj==null) {
@@ -618,23 +618,23 @@ public sealed partial class PbMethodSerializer : TypeModel {
 	private static void Write(com.proto.ProtoTopBossDetail obj, ProtoWriter writer) {
 		// As in the other writers, a derived instance throws instead of being written as this
 		// type.
-		if(((object)obj).GetType() != typeof(com.proto.ProtoTopBossDetail)) TypeModel.ThrowUnexpectedSubtype(typeof(com.proto.ProtoTopBossDetail), obj.GetType());
-		int num = obj.id;
-		if(num != 0) {
+		if(obj.GetType() != typeof(com.proto.ProtoTopBossDetail)) TypeModel.ThrowUnexpectedSubtype(typeof(com.proto.ProtoTopBossDetail), obj.GetType());
+		int id = obj.id;
+		if(id != 0) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteInt32((int)num, writer);
+			ProtoWriter.WriteInt32(id, writer);
 		}
-		string str1 = obj.hostName;
+		string hostName = obj.hostName;
 		// Both null and "" are omitted, so a reader sees no field 2 in either case and keeps
 		// hostName as it was.
-		if(str1 != null && str1 != "") {
+		if(hostName != null && hostName != "") {
 			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-			ProtoWriter.WriteString(str1, writer);
+			ProtoWriter.WriteString(hostName, writer);
 		}
-		int num2 = obj.time;
-		if(num2 != 0) {
+		int time = obj.time;
+		if(time != 0) {
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-			ProtoWriter.WriteInt32((int)num2, writer);
+			ProtoWriter.WriteInt32(time, writer);
 		}
 		List<com.proto.ProtoUser> list = obj.aUser;
 		if(list != null){
@@ -647,7 +647,7 @@ public sealed partial class PbMethodSerializer : TypeModel {
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static com.proto.ProtoTopBossDetail Read(com.proto.ProtoTopBossDetail obj, ProtoReader reader) {
 		int field;
@@ -658,7 +658,7 @@ public sealed partial class PbMethodSerializer : TypeModel {
 				ProtoReader.NoteObject(_inst, reader);
 				obj = _inst;
 			}
-			obj.id = (int)reader.ReadInt32();
+			obj.id = reader.ReadInt32();
 			break;
 		case 2:
 			if(obj==null) {
@@ -678,7 +678,7 @@ public sealed partial class PbMethodSerializer : TypeModel {
 				ProtoReader.NoteObject(_inst, reader);
 				obj = _inst;
 			}
-			obj.time = (int)reader.ReadInt32();
+			obj.time = reader.ReadInt32();
 			break;
 		case 4:
 			if(obj==null) {
