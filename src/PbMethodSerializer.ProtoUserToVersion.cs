@@ -8,112 +8,112 @@ public sealed partial class PbMethodSerializer : ProtoBuf.Meta.TypeModel {
         // Scalars equal to their default (0 here, or null or "" for strings) are not written at
         // all. On Read an absent field leaves whatever the constructor set. So a constructor
         // default other than 0 would not survive a round trip of 0.
-        long propVal = obj.id;
-        if (propVal != 0L) {
+        long id = obj.id;
+        if (id != 0L) {
             // The header is one varint holding (field << 3) | wire type. For field 1 Varint that
             // is 0x08. Fields 16 and up need a two-byte header, for example field 21 String = 170.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             // Varint size grows with magnitude. A gem of 300 takes 2 bytes after the header. Any
             // negative Int64 takes 10 bytes.
-            ProtoBuf.ProtoWriter.WriteInt64(propVal, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(id, writer);
         }
-        string propVal_1 = obj.username;
-        if (propVal_1 != null && propVal_1 != "") {
+        string username = obj.username;
+        if (username != null && username != "") {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-            ProtoBuf.ProtoWriter.WriteString(propVal_1, writer);
+            ProtoBuf.ProtoWriter.WriteString(username, writer);
         }
-        string propVal_2 = obj.name;
-        if (propVal_2 != null && propVal_2 != "") {
+        string name = obj.name;
+        if (name != null && name != "") {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-            ProtoBuf.ProtoWriter.WriteString(propVal_2, writer);
+            ProtoBuf.ProtoWriter.WriteString(name, writer);
         }
-        long propVal_3 = obj.gem;
-        if (propVal_3 != 0L) {
+        long gem = obj.gem;
+        if (gem != 0L) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt64(propVal_3, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(gem, writer);
         }
-        long propVal_4 = obj.gold;
-        if (propVal_4 != 0L) {
+        long gold = obj.gold;
+        if (gold != 0L) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt64(propVal_4, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(gold, writer);
         }
         // A null list writes nothing, and so does an empty one. The reader cannot tell the two
         // apart.
-        System.Collections.Generic.List<int> list = obj.avatar; if(list != null) { foreach (int item in list) {
+        System.Collections.Generic.List<int> avatar = obj.avatar; if(avatar != null) { foreach (int item in avatar) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
             // Each element gets its own header (unpacked). A negative Int32 is sign-extended and
             // costs 10 bytes.
             ProtoBuf.ProtoWriter.WriteInt32(item, writer);
         } }
-        long propVal_5 = obj.online;
-        if (propVal_5 != 0L) {
+        long online = obj.online;
+        if (online != 0L) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt64(propVal_5, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(online, writer);
         }
-        long propVal_6 = obj.exp;
-        if (propVal_6 != 0L) {
+        long exp = obj.exp;
+        if (exp != 0L) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt64(propVal_6, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(exp, writer);
         }
-        int propVal_7 = obj.lvl;
-        if (propVal_7 != 0) {
+        int lvl = obj.lvl;
+        if (lvl != 0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(propVal_7, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(lvl, writer);
         }
-        int propVal_8 = obj.unreadMail;
-        if (propVal_8 != 0) {
+        int unreadMail = obj.unreadMail;
+        if (unreadMail != 0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(propVal_8, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(unreadMail, writer);
         }
-        long propVal_9 = obj.trophy;
-        if (propVal_9 != 0L) {
+        long trophy = obj.trophy;
+        if (trophy != 0L) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt64(propVal_9, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(trophy, writer);
         }
-        long propVal_10 = obj.rank;
-        if (propVal_10 != 0L) {
+        long rank = obj.rank;
+        if (rank != 0L) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt64(propVal_10, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(rank, writer);
         }
-        System.Collections.Generic.List<int> list_1 = obj.settings; if(list_1 != null) { foreach (int item_1 in list_1) {
+        System.Collections.Generic.List<int> settings = obj.settings; if(settings != null) { foreach (int item in settings) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(item_1, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(item, writer);
         } }
-        string propVal_11 = obj.facebookId;
-        if (propVal_11 != null && propVal_11 != "") {
+        string facebookId = obj.facebookId;
+        if (facebookId != null && facebookId != "") {
             ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.String, writer);
-            ProtoBuf.ProtoWriter.WriteString(propVal_11, writer);
+            ProtoBuf.ProtoWriter.WriteString(facebookId, writer);
         }
-        int propVal_12 = obj.atomic;
-        if (propVal_12 != 0) {
+        int atomic = obj.atomic;
+        if (atomic != 0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(propVal_12, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(atomic, writer);
         }
-        System.Collections.Generic.List<int> list_2 = obj.energy; if(list_2 != null) { foreach (int item_2 in list_2) {
+        System.Collections.Generic.List<int> energy = obj.energy; if(energy != null) { foreach (int item in energy) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(item_2, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(item, writer);
         } }
-        long propVal_13 = obj.medal;
-        if (propVal_13 != 0L) {
+        long medal = obj.medal;
+        if (medal != 0L) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt64(propVal_13, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(medal, writer);
         }
-        System.Collections.Generic.List<long> list_3 = obj.infor; if(list_3 != null) { foreach (long item_3 in list_3) {
+        System.Collections.Generic.List<long> infor = obj.infor; if(infor != null) { foreach (long item in infor) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt64(item_3, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(item, writer);
         } }
-        System.Collections.Generic.List<int> list_4 = obj.winRate; if(list_4 != null) { foreach (int item_4 in list_4) {
+        System.Collections.Generic.List<int> winRate = obj.winRate; if(winRate != null) { foreach (int item in winRate) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(item_4, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(item, writer);
         } }
-        System.Collections.Generic.List<int> list_5 = obj.clan; if(list_5 != null) { foreach (int item_5 in list_5) {
+        System.Collections.Generic.List<int> clan = obj.clan; if(clan != null) { foreach (int item in clan) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(item_5, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(item, writer);
         } }
-        string propVal_14 = obj.clanName;
-        if (propVal_14 != null && propVal_14 != "") {
+        string clanName = obj.clanName;
+        if (clanName != null && clanName != "") {
             ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.String, writer);
-            ProtoBuf.ProtoWriter.WriteString(propVal_14, writer);
+            ProtoBuf.ProtoWriter.WriteString(clanName, writer);
         }
         // Unknown fields kept during Read are written back after all known fields. A message
         // passed through this code keeps data that a newer peer added.
@@ -133,38 +133,35 @@ public sealed partial class PbMethodSerializer : ProtoBuf.Meta.TypeModel {
                     if (obj == null) {
                         ProtoBuf.ProtoReader.NoteObject(obj = new com.proto.ProtoUser(), reader);
                     }
-                    long newVal = reader.ReadInt64();
-                    obj.id = newVal;
+                    obj.id = reader.ReadInt64();
                     break;
                 case 2:
                     if (obj == null) {
                         ProtoBuf.ProtoReader.NoteObject(obj = new com.proto.ProtoUser(), reader);
                     }
-                    string text = reader.ReadString();
+                    string username = reader.ReadString();
                     // A string that is present replaces the current value. An empty string is
                     // still assigned.
-                    if (text != null) obj.username = text;
+                    if (username != null) obj.username = username;
                     break;
                 case 3:
                     if (obj == null) {
                         ProtoBuf.ProtoReader.NoteObject(obj = new com.proto.ProtoUser(), reader);
                     }
-                    string text_1 = reader.ReadString();
-                    if (text_1 != null) obj.name = text_1;
+                    string name = reader.ReadString();
+                    if (name != null) obj.name = name;
                     break;
                 case 4:
                     if (obj == null) {
                         ProtoBuf.ProtoReader.NoteObject(obj = new com.proto.ProtoUser(), reader);
                     }
-                    long newVal_1 = reader.ReadInt64();
-                    obj.gem = newVal_1;
+                    obj.gem = reader.ReadInt64();
                     break;
                 case 5:
                     if (obj == null) {
                         ProtoBuf.ProtoReader.NoteObject(obj = new com.proto.ProtoUser(), reader);
                     }
-                    long newVal_2 = reader.ReadInt64();
-                    obj.gold = newVal_2;
+                    obj.gold = reader.ReadInt64();
                     break;
                 case 6:
                     if (obj == null) {
@@ -205,181 +202,173 @@ public sealed partial class PbMethodSerializer : ProtoBuf.Meta.TypeModel {
                     if (obj == null) {
                         ProtoBuf.ProtoReader.NoteObject(obj = new com.proto.ProtoUser(), reader);
                     }
-                    long newVal_3 = reader.ReadInt64();
-                    obj.online = newVal_3;
+                    obj.online = reader.ReadInt64();
                     break;
                 case 8:
                     if (obj == null) {
                         ProtoBuf.ProtoReader.NoteObject(obj = new com.proto.ProtoUser(), reader);
                     }
-                    long newVal_4 = reader.ReadInt64();
-                    obj.exp = newVal_4;
+                    obj.exp = reader.ReadInt64();
                     break;
                 case 9:
                     if (obj == null) {
                         ProtoBuf.ProtoReader.NoteObject(obj = new com.proto.ProtoUser(), reader);
                     }
-                    int newVal_5 = reader.ReadInt32();
-                    obj.lvl = newVal_5;
+                    obj.lvl = reader.ReadInt32();
                     break;
                 case 10:
                     if (obj == null) {
                         ProtoBuf.ProtoReader.NoteObject(obj = new com.proto.ProtoUser(), reader);
                     }
-                    int newVal_6 = reader.ReadInt32();
-                    obj.unreadMail = newVal_6;
+                    obj.unreadMail = reader.ReadInt32();
                     break;
                 case 11:
                     if (obj == null) {
                         ProtoBuf.ProtoReader.NoteObject(obj = new com.proto.ProtoUser(), reader);
                     }
-                    long newVal_7 = reader.ReadInt64();
-                    obj.trophy = newVal_7;
+                    obj.trophy = reader.ReadInt64();
                     break;
                 case 12:
                     if (obj == null) {
                         ProtoBuf.ProtoReader.NoteObject(obj = new com.proto.ProtoUser(), reader);
                     }
-                    long newVal_8 = reader.ReadInt64();
-                    obj.rank = newVal_8;
+                    obj.rank = reader.ReadInt64();
                     break;
                 case 13:
                     if (obj == null) {
                         ProtoBuf.ProtoReader.NoteObject(obj = new com.proto.ProtoUser(), reader);
                     }
-                    System.Collections.Generic.List<int> list_1 = obj.settings;
-                    if (list_1 == null) {
-                        list_1 = new System.Collections.Generic.List<int>();
+                    System.Collections.Generic.List<int> settings = obj.settings;
+                    if (settings == null) {
+                        settings = new System.Collections.Generic.List<int>();
                     }
                     if (reader.WireType != ProtoBuf.WireType.String) {
-                        int fieldNumber_1 = reader.FieldNumber;
+                        int fieldNumber = reader.FieldNumber;
                         do {
-                            list_1.Add(reader.ReadInt32());
-                        } while (reader.TryReadFieldHeader(fieldNumber_1));
+                            settings.Add(reader.ReadInt32());
+                        } while (reader.TryReadFieldHeader(fieldNumber));
                     }
                     else {
-                        ProtoBuf.SubItemToken subItemToken_1 = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoReader.StartSubItem(reader);
                         while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) {
-                            list_1.Add(reader.ReadInt32());
+                            settings.Add(reader.ReadInt32());
                         }
-                        ProtoBuf.ProtoReader.EndSubItem(subItemToken_1, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(subItemToken, reader);
                     }
                     break;
                 case 14:
                     if (obj == null) {
                         ProtoBuf.ProtoReader.NoteObject(obj = new com.proto.ProtoUser(), reader);
                     }
-                    string text_2 = reader.ReadString();
-                    if (text_2 != null) obj.facebookId = text_2;
+                    string facebookId = reader.ReadString();
+                    if (facebookId != null) obj.facebookId = facebookId;
                     break;
                 case 15:
                     if (obj == null) {
                         ProtoBuf.ProtoReader.NoteObject(obj = new com.proto.ProtoUser(), reader);
                     }
-                    int newVal_9 = reader.ReadInt32();
-                    obj.atomic = newVal_9;
+                    obj.atomic = reader.ReadInt32();
                     break;
                 case 16:
                     if (obj == null) {
                         ProtoBuf.ProtoReader.NoteObject(obj = new com.proto.ProtoUser(), reader);
                     }
-                    System.Collections.Generic.List<int> list_2 = obj.energy;
-                    if (list_2 == null) {
-                        list_2 = new System.Collections.Generic.List<int>();
+                    System.Collections.Generic.List<int> energy = obj.energy;
+                    if (energy == null) {
+                        energy = new System.Collections.Generic.List<int>();
                     }
                     if (reader.WireType != ProtoBuf.WireType.String) {
-                        int fieldNumber_2 = reader.FieldNumber;
+                        int fieldNumber = reader.FieldNumber;
                         do {
-                            list_2.Add(reader.ReadInt32());
-                        } while (reader.TryReadFieldHeader(fieldNumber_2));
+                            energy.Add(reader.ReadInt32());
+                        } while (reader.TryReadFieldHeader(fieldNumber));
                     }
                     else {
-                        ProtoBuf.SubItemToken subItemToken_2 = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoReader.StartSubItem(reader);
                         while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) {
-                            list_2.Add(reader.ReadInt32());
+                            energy.Add(reader.ReadInt32());
                         }
-                        ProtoBuf.ProtoReader.EndSubItem(subItemToken_2, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(subItemToken, reader);
                     }
                     break;
                 case 17:
                     if (obj == null) {
                         ProtoBuf.ProtoReader.NoteObject(obj = new com.proto.ProtoUser(), reader);
                     }
-                    long newVal_10 = reader.ReadInt64();
-                    obj.medal = newVal_10;
+                    obj.medal = reader.ReadInt64();
                     break;
                 case 18:
                     if (obj == null) {
                         ProtoBuf.ProtoReader.NoteObject(obj = new com.proto.ProtoUser(), reader);
                     }
-                    System.Collections.Generic.List<long> list_3 = obj.infor;
-                    if (list_3 == null) {
-                        list_3 = new System.Collections.Generic.List<long>();
+                    System.Collections.Generic.List<long> infor = obj.infor;
+                    if (infor == null) {
+                        infor = new System.Collections.Generic.List<long>();
                     }
                     if (reader.WireType != ProtoBuf.WireType.String) {
-                        int fieldNumber_3 = reader.FieldNumber;
+                        int fieldNumber = reader.FieldNumber;
                         do {
-                            list_3.Add(reader.ReadInt64());
-                        } while (reader.TryReadFieldHeader(fieldNumber_3));
+                            infor.Add(reader.ReadInt64());
+                        } while (reader.TryReadFieldHeader(fieldNumber));
                     }
                     else {
-                        ProtoBuf.SubItemToken subItemToken_3 = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoReader.StartSubItem(reader);
                         while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) {
-                            list_3.Add(reader.ReadInt64());
+                            infor.Add(reader.ReadInt64());
                         }
-                        ProtoBuf.ProtoReader.EndSubItem(subItemToken_3, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(subItemToken, reader);
                     }
                     break;
                 case 19:
                     if (obj == null) {
                         ProtoBuf.ProtoReader.NoteObject(obj = new com.proto.ProtoUser(), reader);
                     }
-                    System.Collections.Generic.List<int> list_4 = obj.winRate;
-                    if (list_4 == null) {
-                        list_4 = new System.Collections.Generic.List<int>();
+                    System.Collections.Generic.List<int> winRate = obj.winRate;
+                    if (winRate == null) {
+                        winRate = new System.Collections.Generic.List<int>();
                     }
                     if (reader.WireType != ProtoBuf.WireType.String) {
-                        int fieldNumber_4 = reader.FieldNumber;
+                        int fieldNumber = reader.FieldNumber;
                         do {
-                            list_4.Add(reader.ReadInt32());
-                        } while (reader.TryReadFieldHeader(fieldNumber_4));
+                            winRate.Add(reader.ReadInt32());
+                        } while (reader.TryReadFieldHeader(fieldNumber));
                     }
                     else {
-                        ProtoBuf.SubItemToken subItemToken_4 = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoReader.StartSubItem(reader);
                         while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) {
-                            list_4.Add(reader.ReadInt32());
+                            winRate.Add(reader.ReadInt32());
                         }
-                        ProtoBuf.ProtoReader.EndSubItem(subItemToken_4, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(subItemToken, reader);
                     }
                     break;
                 case 20:
                     if (obj == null) {
                         ProtoBuf.ProtoReader.NoteObject(obj = new com.proto.ProtoUser(), reader);
                     }
-                    System.Collections.Generic.List<int> list_5 = obj.clan;
-                    if (list_5 == null) {
-                        list_5 = new System.Collections.Generic.List<int>();
+                    System.Collections.Generic.List<int> clan = obj.clan;
+                    if (clan == null) {
+                        clan = new System.Collections.Generic.List<int>();
                     }
                     if (reader.WireType != ProtoBuf.WireType.String) {
-                        int fieldNumber_5 = reader.FieldNumber;
+                        int fieldNumber = reader.FieldNumber;
                         do {
-                            list_5.Add(reader.ReadInt32());
-                        } while (reader.TryReadFieldHeader(fieldNumber_5));
+                            clan.Add(reader.ReadInt32());
+                        } while (reader.TryReadFieldHeader(fieldNumber));
                     }
                     else {
-                        ProtoBuf.SubItemToken subItemToken_5 = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoReader.StartSubItem(reader);
                         while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) {
-                            list_5.Add(reader.ReadInt32());
+                            clan.Add(reader.ReadInt32());
                         }
-                        ProtoBuf.ProtoReader.EndSubItem(subItemToken_5, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(subItemToken, reader);
                     }
                     break;
                 case 21:
                     if (obj == null) {
                         ProtoBuf.ProtoReader.NoteObject(obj = new com.proto.ProtoUser(), reader);
                     }
-                    string text_3 = reader.ReadString();
-                    if (text_3 != null) obj.clanName = text_3;
+                    string clanName = reader.ReadString();
+                    if (clanName != null) obj.clanName = clanName;
                     break;
                 default:
                     if (obj == null) {
@@ -401,14 +390,14 @@ public sealed partial class PbMethodSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(com.proto.RequestData obj, ProtoBuf.ProtoWriter writer) {
         if (obj.GetType() != typeof(com.proto.RequestData))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.proto.RequestData), obj.GetType());
-        string propVal = obj.session;
-        if (propVal != null && propVal != "") {
+        string session = obj.session;
+        if (session != null && session != "") {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-            ProtoBuf.ProtoWriter.WriteString(propVal, writer);
+            ProtoBuf.ProtoWriter.WriteString(session, writer);
         }
         // Each Action is written as a length-delimited sub-message. StartSubItem and EndSubItem
         // fix up the length prefix around the nested Write. Null elements are not checked here.
-        System.Collections.Generic.List<com.proto.Action> list = obj.actions; if(list != null) { foreach (com.proto.Action item in list) {
+        System.Collections.Generic.List<com.proto.Action> actions = obj.actions; if(actions != null) { foreach (com.proto.Action item in actions) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
             Write(item, writer);
@@ -425,8 +414,8 @@ public sealed partial class PbMethodSerializer : ProtoBuf.Meta.TypeModel {
                     if (obj == null) {
                         ProtoBuf.ProtoReader.NoteObject(obj = new com.proto.RequestData(), reader);
                     }
-                    string text = reader.ReadString();
-                    if (text != null) obj.session = text;
+                    string session = reader.ReadString();
+                    if (session != null) obj.session = session;
                     break;
                 case 2:
                     if (obj == null) {
@@ -466,7 +455,7 @@ public sealed partial class PbMethodSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.proto.ResponseData), obj.GetType());
         // Only field 2 exists in this message. Field number 1 is left unused, so a field 1 sent by
         // a peer is kept as extension data, not read.
-        System.Collections.Generic.List<com.proto.Action> list = obj.actions; if(list != null) { foreach (com.proto.Action item in list) {
+        System.Collections.Generic.List<com.proto.Action> actions = obj.actions; if(actions != null) { foreach (com.proto.Action item in actions) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
             Write(item, writer);
@@ -514,19 +503,19 @@ public sealed partial class PbMethodSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.proto.SmsSyntax), obj.GetType());
         // This field is always written, even when it is 0, unlike the scalars in the other
         // messages. A reader therefore always sees it.
-        int propVal = obj.serviceNumber;
+        int serviceNumber = obj.serviceNumber;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(propVal, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(serviceNumber, writer);
         // Only null is skipped here, so an empty code is still sent as a zero-length string. The
         // tag below skips "" as well as null.
-        string propVal_1 = obj.serviceCode; if(propVal_1 != null) {
+        string serviceCode = obj.serviceCode; if(serviceCode != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-            ProtoBuf.ProtoWriter.WriteString(propVal_1, writer);
+            ProtoBuf.ProtoWriter.WriteString(serviceCode, writer);
         }
-        string propVal_2 = obj.tag;
-        if (propVal_2 != null && propVal_2 != "") {
+        string tag = obj.tag;
+        if (tag != null && tag != "") {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-            ProtoBuf.ProtoWriter.WriteString(propVal_2, writer);
+            ProtoBuf.ProtoWriter.WriteString(tag, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -539,22 +528,21 @@ public sealed partial class PbMethodSerializer : ProtoBuf.Meta.TypeModel {
                     if (obj == null) {
                         ProtoBuf.ProtoReader.NoteObject(obj = new com.proto.SmsSyntax(), reader);
                     }
-                    int newVal = reader.ReadInt32();
-                    obj.serviceNumber = newVal;
+                    obj.serviceNumber = reader.ReadInt32();
                     break;
                 case 2:
                     if (obj == null) {
                         ProtoBuf.ProtoReader.NoteObject(obj = new com.proto.SmsSyntax(), reader);
                     }
-                    string text = reader.ReadString();
-                    if (text != null) obj.serviceCode = text;
+                    string serviceCode = reader.ReadString();
+                    if (serviceCode != null) obj.serviceCode = serviceCode;
                     break;
                 case 3:
                     if (obj == null) {
                         ProtoBuf.ProtoReader.NoteObject(obj = new com.proto.SmsSyntax(), reader);
                     }
-                    string text_1 = reader.ReadString();
-                    if (text_1 != null) obj.tag = text_1;
+                    string tag = reader.ReadString();
+                    if (tag != null) obj.tag = tag;
                     break;
                 default:
                     if (obj == null) {
@@ -573,22 +561,22 @@ public sealed partial class PbMethodSerializer : ProtoBuf.Meta.TypeModel {
         // Exact-type check. A Square subclass throws.
         if (obj.GetType() != typeof(com.proto.Square))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.proto.Square), obj.GetType());
-        int propVal = obj.type;
-        if (propVal != 0) {
+        int type = obj.type;
+        if (type != 0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(propVal, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(type, writer);
         }
-        int propVal_1 = obj.item;
-        if (propVal_1 != 0) {
+        int item = obj.item;
+        if (item != 0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(propVal_1, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(item, writer);
         }
         // The nested position is written only when set. An absent field 3 leaves mPos as the
         // constructor left it.
-        com.proto.MapPos propVal_2 = obj.mPos; if(propVal_2 != null) {
+        com.proto.MapPos mPos = obj.mPos; if(mPos != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(propVal_2, writer);
-            Write(propVal_2, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(mPos, writer);
+            Write(mPos, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -602,15 +590,13 @@ public sealed partial class PbMethodSerializer : ProtoBuf.Meta.TypeModel {
                     if (obj == null) {
                         ProtoBuf.ProtoReader.NoteObject(obj = new com.proto.Square(), reader);
                     }
-                    int newVal = reader.ReadInt32();
-                    obj.type = newVal;
+                    obj.type = reader.ReadInt32();
                     break;
                 case 2:
                     if (obj == null) {
                         ProtoBuf.ProtoReader.NoteObject(obj = new com.proto.Square(), reader);
                     }
-                    int newVal_1 = reader.ReadInt32();
-                    obj.item = newVal_1;
+                    obj.item = reader.ReadInt32();
                     break;
                 case 3:
                     if (obj == null) {
@@ -619,12 +605,11 @@ public sealed partial class PbMethodSerializer : ProtoBuf.Meta.TypeModel {
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     // The current mPos is passed in, so repeated field 3 entries merge into one
                     // position and do not replace it.
-                    com.proto.MapPos newVal_2 = Read(obj.mPos, reader);
+                    com.proto.MapPos mPos = Read(obj.mPos, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    com.proto.MapPos propVal_2 = newVal_2;
                     // Assigned only when non-null, so an existing position is never cleared by
                     // this read.
-                    if (propVal_2 != null) obj.mPos = propVal_2;
+                    if (mPos != null) obj.mPos = mPos;
                     break;
                 default:
                     if (obj == null) {
@@ -642,32 +627,32 @@ public sealed partial class PbMethodSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(com.proto.Version obj, ProtoBuf.ProtoWriter writer) {
         if (obj.GetType() != typeof(com.proto.Version))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.proto.Version), obj.GetType());
-        string propVal = obj.versionRcmUpdate;
+        string versionRcmUpdate = obj.versionRcmUpdate;
         // Only null is skipped, so an empty version or message string is still written, costing 2
         // bytes (header and a zero length).
-        if (propVal != null) {
+        if (versionRcmUpdate != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-            ProtoBuf.ProtoWriter.WriteString(propVal, writer);
+            ProtoBuf.ProtoWriter.WriteString(versionRcmUpdate, writer);
         }
-        string propVal_1 = obj.versionForceUpdate;
-        if (propVal_1 != null) {
+        string versionForceUpdate = obj.versionForceUpdate;
+        if (versionForceUpdate != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-            ProtoBuf.ProtoWriter.WriteString(propVal_1, writer);
+            ProtoBuf.ProtoWriter.WriteString(versionForceUpdate, writer);
         }
-        string propVal_2 = obj.msgRcmUpdate;
-        if (propVal_2 != null) {
+        string msgRcmUpdate = obj.msgRcmUpdate;
+        if (msgRcmUpdate != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-            ProtoBuf.ProtoWriter.WriteString(propVal_2, writer);
+            ProtoBuf.ProtoWriter.WriteString(msgRcmUpdate, writer);
         }
-        string propVal_3 = obj.msgForceUpdate;
-        if (propVal_3 != null) {
+        string msgForceUpdate = obj.msgForceUpdate;
+        if (msgForceUpdate != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
-            ProtoBuf.ProtoWriter.WriteString(propVal_3, writer);
+            ProtoBuf.ProtoWriter.WriteString(msgForceUpdate, writer);
         }
-        string propVal_4 = obj.wap;
-        if (propVal_4 != null) {
+        string wap = obj.wap;
+        if (wap != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
-            ProtoBuf.ProtoWriter.WriteString(propVal_4, writer);
+            ProtoBuf.ProtoWriter.WriteString(wap, writer);
         }
         // Unknown fields are appended last, as in the other messages.
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
