@@ -1,6 +1,5 @@
 using global::System;
 using global::System.Collections.Generic;
-using global::System.ComponentModel;
 using global::ProtoBuf;
 using global::ProtoBuf.Meta;
 

@@ -2,7 +2,6 @@ using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System.Collections.Generic;
-using com.proto;
 public sealed partial class PbMethodSerializer : TypeModel {
 	/// <summary>
 	/// Reads a ProtoSquare from the current message or sub-item. obj may be null or an existing
